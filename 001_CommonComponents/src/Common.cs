@@ -20,6 +20,16 @@ namespace CommonComponents
     /// </summary>
     public class Common
     {
+        /// <summary>
+        /// Modes of Scheduler.ZipOrders.
+        /// </summary>
+        public enum ArchiveMode
+        {
+            PURGE = 1,
+            ARCHIVE = 2,
+            EXPORT = 3
+        }
+
 		[DllImport("kernel32.dll", EntryPoint="GetUserDefaultLangID", SetLastError=true)]
 		static extern short GetUserDefaultLangID();
 
@@ -200,7 +210,7 @@ namespace CommonComponents
             string sCultureName = "";
             short iLangID = 0;
             iLangID = GetUserDefaultLangID();
-            CultureInfo[] FWCultures = CultureInfo.GetCultures(CultureTypes.InstalledWin32Cultures);
+            CultureInfo[] FWCultures = CultureInfo.GetCultures(CultureTypes.SpecificCultures);
             foreach (CultureInfo c in FWCultures)
             {
                 //Get the Language of the machine which is installed

@@ -72,7 +72,13 @@ namespace CommonComponents
             AddEditUsers=20,
             PurgeEvents=21,
             SetMachineSpeed=22,
-            RecoverArchivedOrders=23
+            RecoverArchivedOrders=23,
+            // Order Details (source 1): ATSET edit order and jobs, ATJOB new order;
+            // queue (source 0): ATQERJ reject job, ATQELD load job
+            ATSET = 8,
+            ATJOB = 7,
+            ATQERJ = 11,
+            ATQELD = 12
 
         }
 
@@ -123,6 +129,8 @@ namespace CommonComponents
             DUPLICATE_USER = 2,
             NO_ACTION_TASK = 4,
             NO_PURGING_RECORDS = -2,
+            // Returned by the settings classes once their save has been committed.
+            UnHandedSaveDataFailure = 0,
             //Garment Messages
             GARMENTVIEW_DUPLICATE = 1051,
             GARMENTVIEW_NOTFOUND = 1052,

@@ -1,6 +1,9 @@
 using System;
 using System.IO;
 
+namespace FileManager
+{
+
 public class FileManager
 {
     
@@ -403,4 +406,5 @@ public enum FileAttributesTypes
     SparseFile,
     System,
     Temporary
+}
 }

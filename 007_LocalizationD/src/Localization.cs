@@ -44,7 +44,7 @@ namespace LocalizationD{
 
 			Int16 nLangID = GetDefaultLangID();
 			CultureInfo [] infoarray = CultureInfo.GetCultures
-				(CultureTypes.InstalledWin32Cultures);
+				(CultureTypes.SpecificCultures);
 
 			foreach (CultureInfo infoitem in infoarray){				
 				// If several installed cultures share the ID, the last one wins.

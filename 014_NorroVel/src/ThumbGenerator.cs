@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Drawing.Imaging;
+using System.IO;
 
 namespace NorroVel
 {
@@ -24,8 +25,8 @@ namespace NorroVel
             //--- 원본 이미지 Size PiCture에 설정 ------
             try
             {
-                // Paths are joined with a backslash, so folder arguments should not end with one.
-                oImage = Image.FromFile(sPhysicalPath + @"\" + sOrgFileName);
+                // Paths are joined with a backslash (made the platform's separator), so folder arguments should not end with one.
+                oImage = Image.FromFile((sPhysicalPath + @"\" + sOrgFileName).Replace('\\', Path.DirectorySeparatorChar));
                 // The thumbnail keeps the source pixel format, so an indexed source makes the next
                 // line throw and sends control to the fallback below.
                 oThumbnailImage = new Bitmap(ThumbNailSize.Width, ThumbNailSize.Height, oImage.PixelFormat);
@@ -40,7 +41,7 @@ namespace NorroVel
                 Rectangle rectangle = new Rectangle(0, 0, ThumbNailSize.Width, ThumbNailSize.Height);
 
                 graphics.DrawImage(oImage, rectangle);
-                oThumbnailImage.Save(sOutPath + @"\" + sThumbNailFileName, oFormat);
+                oThumbnailImage.Save((sOutPath + @"\" + sThumbNailFileName).Replace('\\', Path.DirectorySeparatorChar), oFormat);
 
                 //자원을 해제
                 oImage.Dispose();
@@ -53,7 +54,7 @@ namespace NorroVel
                 graphics = Graphics.FromImage(oImageNull);
                 graphics.DrawImage(oImage, new Rectangle(0, 0, oThumbnailImage.Width, oThumbnailImage.Height));
                 oThumbnailImage = oImageNull;
-                oThumbnailImage.Save(sOutPath + @"\" + sThumbNailFileName, oFormat);
+                oThumbnailImage.Save((sOutPath + @"\" + sThumbNailFileName).Replace('\\', Path.DirectorySeparatorChar), oFormat);
 
                 //자원을 해제
                 if (oImage != null)
