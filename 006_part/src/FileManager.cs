@@ -231,10 +231,10 @@ public class FileManager
         
         foreach(string strTempDir in strCurrentDirArr)
         {
-            string[] strSubDirArr = strTempDir.Split(new char[]{'\\'});
+            string[] strSubDirArr = strTempDir.Split(new char[]{'\\', Path.DirectorySeparatorChar});
             
-            // Only the last backslash-separated segment is kept, so the destination folder gets
-            // the same name as the source folder. Paths using forward slashes are not split here.
+            // Only the last segment is kept, so the destination folder gets the same name as the
+            // source folder.
             strSubDirToCreate = strSubDirArr[strSubDirArr.Length - 1]; 
             strDestSubDir     = strRootDir + "\\" + strSubDirToCreate;
             strSourceSubDir   = strCurrentDir + "\\" + strSubDirToCreate;
@@ -349,7 +349,7 @@ public class FileManager
         foreach(string tempDir in strCurrenDirArr)
         {
             // Prepare source directory to receive sub directory path 
-            string[] strSubDirArr = tempDir.Split(new char[]{'\\'});
+            string[] strSubDirArr = tempDir.Split(new char[]{'\\', Path.DirectorySeparatorChar});
             
             strSubDir = strSubDirArr[strSubDirArr.Length - 1];
             strNextSubDir = strCurrentDir + "\\" + strSubDir;
