@@ -1,6 +1,6 @@
 using System;
 using System.Data;
-using System.Data.SqlClient;
+using MySqlConnector;
 using IXSANIX.Data;
 using IXSANIX.ExceptionHelper;
 namespace BusinessLayer
@@ -38,23 +38,23 @@ namespace BusinessLayer
 		public int SaveSettings(bool IsAuto, int iRecurrenceDate, int iNoOfDays, int iStartTime, int iOlderThenDays, int iUserID, string sOrderStatusList, string sEventTypeList)
 		{
 			Database objData = DatabaseFactory.CreateDatabase();
-			SqlConnection objConnection = (SqlConnection)objData.GetConnection();
+			MySqlConnection objConnection = (MySqlConnection)objData.GetConnection();
 			objConnection.Open();
 			// Delete and insert run in one transaction, so a failed insert leaves the old schedule
 			// in place.
-			SqlTransaction dataTransaction = objConnection.BeginTransaction();
+			MySqlTransaction dataTransaction = objConnection.BeginTransaction();
 			bool bTransaction=true;
             // Only the connection is used from here on; the factory object is not needed again.
             objData=null;
 			try
 			{
-				SqlCommand objCommand = new SqlCommand();
+				MySqlCommand objCommand = new MySqlCommand();
 				objCommand.CommandType = CommandType.StoredProcedure;
 				objCommand.Connection = objConnection;
 				objCommand.CommandText="DeleteSettings";
 				// False selects the archive settings for deletion; the purge class passes 1 here.
-				objCommand.Parameters.Add("@Purge",false);
-				SqlParameter errMsgKeyParam1 = new SqlParameter("@ErrorMsgKey",SqlDbType.Int);
+				objCommand.Parameters.AddWithValue("@Purge",false);
+				MySqlParameter errMsgKeyParam1 = new MySqlParameter("@ErrorMsgKey",MySqlDbType.Int32);
 				errMsgKeyParam1.Direction = ParameterDirection.Output;
 				objCommand.Parameters.Add(errMsgKeyParam1);
 				objCommand.Transaction = dataTransaction;
@@ -71,23 +71,23 @@ namespace BusinessLayer
 				if ( IsAuto)
 				{
 					objCommand = null;
-					objCommand = new SqlCommand();
+					objCommand = new MySqlCommand();
 					objCommand.CommandType = CommandType.StoredProcedure;	
 					objCommand.Connection = objConnection;
 					objCommand.CommandText="InsertPurgeArchiveSettings";
-					objCommand.Parameters.Add("@Purge",false);
-					objCommand.Parameters.Add("@Archive",true);
-					objCommand.Parameters.Add("@RecurrenceDate",iRecurrenceDate);
-					objCommand.Parameters.Add("@NoOfdays",iNoOfDays);
-					objCommand.Parameters.Add("@OlderthenDays",iOlderThenDays);
-					objCommand.Parameters.Add("@StartTime",iStartTime);			
-					objCommand.Parameters.Add("@UserID",iUserID);
-					objCommand.Parameters.Add("@OrderStatusList",sOrderStatusList);
-					objCommand.Parameters.Add("@EventTypeList",sEventTypeList);
+					objCommand.Parameters.AddWithValue("@Purge",false);
+					objCommand.Parameters.AddWithValue("@Archive",true);
+					objCommand.Parameters.AddWithValue("@RecurrenceDate",iRecurrenceDate);
+					objCommand.Parameters.AddWithValue("@NoOfdays",iNoOfDays);
+					objCommand.Parameters.AddWithValue("@OlderthenDays",iOlderThenDays);
+					objCommand.Parameters.AddWithValue("@StartTime",iStartTime);			
+					objCommand.Parameters.AddWithValue("@UserID",iUserID);
+					objCommand.Parameters.AddWithValue("@OrderStatusList",sOrderStatusList);
+					objCommand.Parameters.AddWithValue("@EventTypeList",sEventTypeList);
 					errMsgKeyParam1=null;
 					// A new output parameter is needed because a parameter cannot belong to two
 					// commands at once.
-					errMsgKeyParam1 = new SqlParameter("@ErrorMsgKey",SqlDbType.Int);
+					errMsgKeyParam1 = new MySqlParameter("@ErrorMsgKey",MySqlDbType.Int32);
 					errMsgKeyParam1.Direction = ParameterDirection.Output;
 					objCommand.Parameters.Add(errMsgKeyParam1);
 					
