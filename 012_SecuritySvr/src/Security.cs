@@ -18,7 +18,7 @@ namespace SecuritySvr
 		/// Directory of this assembly, without the trailing backslash. SyncError.txt is written
 		/// here.
 		/// </summary>
-		private static string sAssemblyPath = sAssemblyLocation.Substring(0, sAssemblyLocation.LastIndexOf("\\"));
+		private static string sAssemblyPath = Path.GetDirectoryName(sAssemblyLocation);
 		/// <summary>
 		/// Shared by both sync passes. The writer is opened lazily by whichever pass logs the first
 		/// duplicate, and SynchronizeUsersProfiles closes it.
@@ -65,7 +65,7 @@ namespace SecuritySvr
 			return ds.Tables[0];
 		}
 		/// <summary>
-		/// The output parameter starts at -1 and is replaced by whatever the procedure sets.
+		/// -1 when the procedure leaves the output parameter NULL (the user has no SyncID).
 		/// </summary>
 		public int GetSyncID(int iUserID)
 		{
@@ -75,7 +75,8 @@ namespace SecuritySvr
 			dbCmd.AddInParameter("@UserID",DbType.Int32,iUserID);
 			dbCmd.AddOutParameter("@SyncID",DbType.Int32,-1);
 			db.ExecuteNonQuery(dbCmd);
-			int iSyncID=Convert.ToInt32((dbCmd.GetParameterValue("@SyncID")));
+			object objSyncID=dbCmd.GetParameterValue("@SyncID");
+			int iSyncID=(objSyncID==DBNull.Value)?-1:Convert.ToInt32(objSyncID);
 			return iSyncID;
 		}
 		/// <summary>

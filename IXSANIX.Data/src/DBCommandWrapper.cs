@@ -32,10 +32,13 @@ namespace IXSANIX.Data
 		}
 
 		/// <summary>
-		/// A null value is sent as SQL NULL.
+		/// A null value is sent as SQL NULL. A string given for a DateTime is converted with the
+		/// current culture, as SqlClient did (MariaDB reads only its own date text).
 		/// </summary>
 		public void AddInParameter(string sName, DbType dbType, object objValue)
 		{
+			if (dbType == DbType.DateTime && objValue is string)
+				objValue = Convert.ToDateTime(objValue);
 			MySqlParameter objParameter = new MySqlParameter();
 			objParameter.ParameterName = sName;
 			objParameter.DbType = dbType;

@@ -53,6 +53,7 @@ namespace IXSANIX.Data
 			{
 				objConnection.Open();
 				objCommand.Command.Connection = objConnection;
+				AddOmittedParameters(objCommand.Command);
 				objCommand.Command.ExecuteNonQuery();
 			}
 		}
@@ -64,6 +65,7 @@ namespace IXSANIX.Data
 		{
 			objCommand.Command.Connection = (MySqlConnection)objTransaction.Connection;
 			objCommand.Command.Transaction = (MySqlTransaction)objTransaction;
+			AddOmittedParameters(objCommand.Command);
 			objCommand.Command.ExecuteNonQuery();
 		}
 
@@ -73,7 +75,13 @@ namespace IXSANIX.Data
 		/// </summary>
 		public IDataReader ExecuteReader(DBCommandWrapper objCommand)
 		{
-			return ExecuteDataSet(objCommand).CreateDataReader();
+			DataSet dsResult = ExecuteDataSet(objCommand);
+			if (dsResult.Tables.Count == 0)
+			{
+				// A procedure with no result set still gives an (empty) reader.
+				dsResult.Tables.Add();
+			}
+			return dsResult.CreateDataReader();
 		}
 
 		/// <summary>
@@ -85,7 +93,26 @@ namespace IXSANIX.Data
 			{
 				objConnection.Open();
 				objCommand.Command.Connection = objConnection;
+				AddOmittedParameters(objCommand.Command);
 				return objCommand.Command.ExecuteScalar();
+			}
+		}
+
+		/// <summary>
+		/// Declared IN parameters the caller didn't add are sent as NULL (MySqlConnector
+		/// caches each procedure's parameter list).
+		/// </summary>
+		private static void AddOmittedParameters(MySqlCommand objCommand)
+		{
+			MySqlCommand objDeclared = new MySqlCommand(objCommand.CommandText, objCommand.Connection, objCommand.Transaction);
+			objDeclared.CommandType = CommandType.StoredProcedure;
+			MySqlCommandBuilder.DeriveParameters(objDeclared);
+			foreach (MySqlParameter objParameter in objDeclared.Parameters)
+			{
+				if (objParameter.Direction == ParameterDirection.Input && !objCommand.Parameters.Contains(objParameter.ParameterName))
+				{
+					objCommand.Parameters.AddWithValue(objParameter.ParameterName, DBNull.Value);
+				}
 			}
 		}
 
@@ -95,6 +122,7 @@ namespace IXSANIX.Data
 			{
 				objConnection.Open();
 				objCommand.Command.Connection = objConnection;
+				AddOmittedParameters(objCommand.Command);
 				MySqlDataAdapter objAdapter = new MySqlDataAdapter(objCommand.Command);
 				if (sTableName != null)
 				{
