@@ -5,11 +5,9 @@ using System;
 using System.Xml;
 using System.Runtime.InteropServices;
 
-// Contain Microsoft SQL Server 2000 Data Provider specific classes that define data types, methods, properties, and events that 
-//      are comparable to the classes provided in the System.Data.OLEDB namespace. This namespace is intended to be used with 
-// Microsoft SQL Server version 7.0 or later. Using this provider improves performance because it does not use an intervening OLE DB or ODBC layer. 
-// It also contains utility and helper classes which assist with data manipulation and execution in the database.
-using System.Data.SqlClient;
+// Contain the MariaDB/MySQL Data Provider (MySqlConnector) specific classes: connection, command, transaction and parameter
+//      types that IXSANIX.Data also uses, so the local database is reached without an intervening OLE DB or ODBC layer.
+using MySqlConnector;
 
 // Provide data manipulation classes that are part of the ADO.NET architecture. Directly supports the manipulation of data in an application. 
 //      Together with the System.Data.OleDb,  System.Data.SqlClient namespaces, the data manipulation classes represent a 
@@ -566,14 +564,14 @@ namespace EventMgmt
 			// A failure before the commit rolls the whole event back. A failure after the commit
 			// (reading it back, forwarding, or marking it for retry) keeps the stored row, because
 			// bTransactionBegan is cleared once the commit has run.
-			SqlConnection oConnection	= null;
-			SqlTransaction oTransaction	= null;
+			MySqlConnection oConnection	= null;
+			MySqlTransaction oTransaction	= null;
 			Database database = DatabaseFactory.CreateDatabase("LocalDataAccess");
 			bool bTransactionBegan	= false;
 			System.Diagnostics.EventLog myEventLog  = new System.Diagnostics.EventLog();
 			myEventLog.Source = "LocalEventLog";
 
-			oConnection = (SqlConnection)database.GetConnection();
+			oConnection = (MySqlConnection)database.GetConnection();
 			try
 			{
 				oConnection.Open();
@@ -584,7 +582,7 @@ namespace EventMgmt
 				myEventLog.WriteEntry("Event logging in AOS starts at " + dtStart.ToString());
 				// Logging the event
 				database = null;
-				System.Data.SqlClient.SqlCommand oCommand = new System.Data.SqlClient.SqlCommand();
+				MySqlConnector.MySqlCommand oCommand = new MySqlConnector.MySqlCommand();
 				oCommand.CommandType = System.Data.CommandType.StoredProcedure;
 				oCommand.Connection = oConnection;
 				oCommand.CommandText = "LogEvent";
@@ -639,7 +637,7 @@ namespace EventMgmt
 				oCommand.Parameters.AddWithValue("@IsIXSANIX" , false);
 				// The stored procedure returns the new event's key here. Every detail row and the
 				// forwarded copy are linked by it.
-				SqlParameter outParam = new SqlParameter("@EventID",System.Data.SqlDbType.BigInt);
+				MySqlParameter outParam = new MySqlParameter("@EventID",MySqlDbType.Int64);
 				outParam.Direction=System.Data.ParameterDirection.Output;
 				oCommand.Parameters.Add(outParam);
 				oCommand.Transaction = oTransaction;
@@ -651,7 +649,7 @@ namespace EventMgmt
 
 				// Log the event detail one by one
 				oCommand = null;
-				oCommand = new System.Data.SqlClient.SqlCommand();
+				oCommand = new MySqlConnector.MySqlCommand();
 				oCommand.CommandType = System.Data.CommandType.StoredProcedure;
 				oCommand.Connection = oConnection;
 				oCommand.CommandText = "LogEventDetails";
@@ -743,7 +741,7 @@ namespace EventMgmt
 					if(!bResult)
 					{
 						oCommand = null;
-						oCommand = new System.Data.SqlClient.SqlCommand();
+						oCommand = new MySqlConnector.MySqlCommand();
 						oCommand.CommandType = System.Data.CommandType.StoredProcedure;
 						oCommand.Connection = oConnection;
 						oCommand.CommandText = "UpdateEventStatus";
