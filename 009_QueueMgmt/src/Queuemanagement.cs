@@ -103,6 +103,7 @@ namespace QueueMgmt
 
 				foreach(OrderJobDS.OrdersRow order in dtOrder )
 				{
+					strAddress = strAddress1 = strCity = strState = strZipCode = strBarCode = strCreatedBy = strCreatedOn = strEmail = strExpectedDueDate = strFax = strFirstName = strLastName = strBRANELOROrderID = strModifiedBy = strModifiedOn = strOrderCode = strOrderDate = strOrderDownloadDate = strOrderName = strPhone = "";
 					//  Temporary Variables for Order
 
 					if(order.IsAddressNull()==false)
@@ -160,6 +161,7 @@ namespace QueueMgmt
 
 					foreach(OrderJobDS.OrderLineItemRow drOrderLineItemTemp in dsOrderLineItem)		
 					{
+						strColor = strGarmentCode = strGarmentName = strInstruction = strName = strPriorityID = "";
 						//Temporary Variables for LineItem;
 						if(drOrderLineItemTemp.IsColorNull()==false)
 							strColor = drOrderLineItemTemp.Color.Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;").Replace("\"", "&quot;").Replace("'", "&apos;");
@@ -192,6 +194,7 @@ namespace QueueMgmt
 
 						foreach(OrderJobDS.JobsRow drJob in dtJob)
 						{
+							strJobBarCode = strCompletionDate = strJobCreatedBy = strDesignColors = strDesignFileName = strDesignHeight = strDesignImageName = strDesignWidth = strExpectedQuantity = strGarmentImageName = strGarmentTypeViewMappingID = strImportDate = strJobStatusID = strLocationName = strJobModifiedBy = strJobModifiedOn = strOrderHelpDocument = strOrigin = strPlantID = strServiceID = strSewnQuantity = strStitchCount = "";
 							if(drJob.IsBarCodeNull()==false)
 								strJobBarCode = drJob.BarCode;
 							if(drJob.IsCompletionDateNull()==false)
@@ -237,7 +240,7 @@ namespace QueueMgmt
 							if(drJob.IsStitchCountNull()==false)
 								strStitchCount = drJob.StitchCount.ToString();
 
-							strOrder1 +="<job jobid=\""+drJob.JobID+"\" orderlineitemid=\""+drJob.OrderLineItemID+"\" garmenttypeviewmappingid=\""+strGarmentTypeViewMappingID+"\" plantid=\""+strPlantID+"\" barcode=\""+strJobBarCode+"\" serviceid=\""+strServiceID+"\" origin=\""+strOrigin+"\" importdate=\""+strImportDate+"\" completiondate=\""+strCompletionDate+"\" orderhelpdocument=\""+strOrderHelpDocument+"\" expectedquantity=\""+strExpectedQuantity+"\" sewnquantity=\""+strSewnQuantity+"\" designcolors=\""+strDesignColors+"\" deltaservertransferred=\""+drJob.DeltaServerTransferred+"\" stitchcount=\""+strStitchCount+"\" designimagename=\""+strDesignImageName+"\" designfilename=\""+strDesignFileName+"\" locationname=\""+strLocationName+"\" garmentimagename=\""+strGarmentImageName+"\" jobstatusid=\""+strJobStatusID+"\" designwidth=\""+strDesignWidth+"\" designheight=\""+strDesignHeight+"\" createdby=\""+strJobCreatedBy+"\" createdon=\""+strCreatedOn+"\" modifiedby=\""+strJobModifiedBy+"\" modifiedon=\""+strJobModifiedOn+"\" />";							
+							strOrder1 +="<job jobid=\""+drJob.JobID+"\" orderlineitemid=\""+drJob.OrderLineItemID+"\" garmenttypeviewmappingid=\""+strGarmentTypeViewMappingID+"\" plantid=\""+strPlantID+"\" barcode=\""+strJobBarCode+"\" serviceid=\""+strServiceID+"\" origin=\""+strOrigin+"\" importdate=\""+strImportDate+"\" completiondate=\""+strCompletionDate+"\" orderhelpdocument=\""+strOrderHelpDocument+"\" expectedquantity=\""+strExpectedQuantity+"\" sewnquantity=\""+strSewnQuantity+"\" designcolors=\""+strDesignColors+"\" deltaservertransferred=\""+drJob.DeltaServerTransferred+"\" stitchcount=\""+strStitchCount+"\" designimagename=\""+strDesignImageName+"\" designfilename=\""+strDesignFileName+"\" locationname=\""+strLocationName+"\" garmentimagename=\""+strGarmentImageName+"\" jobstatusid=\""+strJobStatusID+"\" designwidth=\""+strDesignWidth+"\" designheight=\""+strDesignHeight+"\" createdby=\""+strJobCreatedBy+"\" createdon=\""+drJob.CreatedOn+"\" modifiedby=\""+strJobModifiedBy+"\" modifiedon=\""+strJobModifiedOn+"\" />";							
 						}
 						strOrder1 +="</lineitem>";
 						
@@ -1218,7 +1221,7 @@ namespace QueueMgmt
                 {
 
                     GraphicsBitmap = null;
-                    GraphicsBitmap = new System.Drawing.Bitmap(sImagePath[icount, 0]);
+                    GraphicsBitmap = new System.Drawing.Bitmap(sImagePath[icount, 0].Replace('\\', System.IO.Path.DirectorySeparatorChar));
 
                     if (icount == 0)
                     {
@@ -1233,7 +1236,7 @@ namespace QueueMgmt
 
                 }
                 Bitmap.MakeTransparent();
-                Bitmap.Save(sMergedImgPath,ImgFormat);
+                Bitmap.Save(sMergedImgPath.Replace('\\', System.IO.Path.DirectorySeparatorChar),ImgFormat);
                 GraphicsBitmap.Dispose();
                 Bitmap.Dispose();
                 oGraphics.Dispose();
