@@ -32,6 +32,7 @@ namespace OrderJobUI
 		public  Reason(int JobID)
 		{
 			iJobID=JobID;			
+			sflagOkClose = "";
 			InitializeComponent();			
 		}
 		

@@ -10,6 +10,12 @@ namespace NorroVel
         //---가로, 세로 썸네일 크기--
         Size ThumbNailSize = new Size(110, 148);
 
+        public void GenerateThumbNail(string sPhysicalPath, string sOrgFileName, string sOutPath, string sPrefix, int iWidth, int iHeight)
+        {
+            ThumbNailSize = new Size(iWidth, iHeight);
+            CreateThumbNail(sPhysicalPath, sOutPath, sOrgFileName, sPrefix + sOrgFileName, ImageFormat.Png);
+        }
+
         public void CreateThumbNail(string sPhysicalPath, string sOutPath, string sOrgFileName, string sThumbNailFileName, ImageFormat oFormat)
         {
             // sPhysicalPath : 실제 물리 경로
