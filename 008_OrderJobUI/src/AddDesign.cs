@@ -1215,6 +1215,17 @@ namespace OrderJobUI
 
 					cmbJobs.Enabled = false;
 					chkExistingLineItem.Visible=false;
+					// A design handed over by OrderJob.LoadOfmFile (copied to Temp) counts as picked with the design file button.
+					if(txtDesignName.Text!="")
+					{
+						string sTempPath=System.Windows.Forms.Application.StartupPath+"\\Temp";
+						OrderJob.DesignInfo oDesignInfo = new OrderJob().GetDesignDetails(sTempPath+"\\"+txtDesignName.Text,sTempPath+"\\");
+						iDsHeight = oDesignInfo.Height;
+						iDsWidth = oDesignInfo.Width;
+						iStichCount = oDesignInfo.StichCount;
+						sDesignColor = oDesignInfo.DesignColors;
+						sDesignFileName = sTempPath+"\\"+Path.GetFileNameWithoutExtension(txtDesignName.Text)+".png";
+					}
 				}
 				else
 				{
@@ -1269,7 +1280,7 @@ namespace OrderJobUI
 				if(dtOrder !=null && dtOrder.Count >0)
 				{
 					AlvoNo.OrderJobDS.OrdersRow oOrderRow = dtOrder[0];
-					if(!oOrderRow.IsExpectedDueDateNull())dtpDueDate.Text=oOrderRow.ExpectedDueDate.ToString();
+					if(!oOrderRow.IsExpectedDueDateNull())dtpDueDate.Value=oOrderRow.ExpectedDueDate;
 					if(!oOrderRow.IsFirstNameNull())txtCustomerFname.Text=oOrderRow.FirstName;
 					if(!oOrderRow.IsLastNameNull())txtCustomerLname.Text=oOrderRow.LastName;
 					if(!oOrderRow.IsAddressNull())txtCustomerAddress.Text=oOrderRow.Address;					
@@ -1405,7 +1416,7 @@ namespace OrderJobUI
 					if(Path.GetExtension(FileName).ToLower()==".png"||Path.GetExtension(FileName).ToLower()==".gif")
 					{
 						txtGarmentImages.Text=FileName;
-						Image objImage  = Image.FromFile(FileName);
+						Image objImage  = Image.FromFile(sGarmentFileName);
                         picGarmentImage.Image  = objImage;
                         iGarmentWidth = objImage.Width;
                         iGarmentHeight = objImage.Height;
@@ -1485,7 +1496,7 @@ namespace OrderJobUI
 						sDesignColor = oDesignInfo.DesignColors;
                         picBoxDesign.Visible = true;
                         txtDesignName.Text=FileName;    
-                        Image objImage  = Image.FromFile(sTempPath+"\\"+Path.GetFileNameWithoutExtension(FileName)+".png");
+                        Image objImage  = Image.FromFile((sTempPath+"\\"+Path.GetFileNameWithoutExtension(FileName)+".png").Replace('\\', Path.DirectorySeparatorChar));
                         picBoxDesign.Image  = objImage;
                         ApplyScaling();
                         // With no garment image loaded, the design box covers the whole garment
@@ -1668,6 +1679,8 @@ namespace OrderJobUI
 				oIxsanixData.Url=CommonComponents.Common.GetIxsanixWSURL();
   
 				if(!ValidationForLineItem()) return;
+				// The jobs' expected quantity is the sum of the sizes of this save only.
+				iExpectedQuantity=0;
 
 				if(sParentValue=="New Order")
 				{
@@ -2278,13 +2291,13 @@ namespace OrderJobUI
                     txtGarmentImages.Text = dr.GarmentImageName;
                     txtDesignName.Text = dr.DesignFileName;
                     txtDesignLocation.Text = dr.LocationName;
-                    cmbStatus.SelectedValue= Convert.ToString(dr.JobStatusID);
+                    cmbStatus.SelectedValue= dr.JobStatusID;
                      picBoxDesign.Visible=false;
 					if(!picGarmentImage.Visible)
 					{
 						picGarmentImage.Visible=true;
 					}
-					picGarmentImage.Image=Image.FromFile(System.Windows.Forms.Application.StartupPath+"\\Temp\\"+ dr.GarmentImageName);
+					picGarmentImage.Image=Image.FromFile((System.Windows.Forms.Application.StartupPath+"\\Temp\\"+ dr.GarmentImageName).Replace('\\', Path.DirectorySeparatorChar));
                     
 
 				}				
@@ -2444,6 +2457,8 @@ namespace OrderJobUI
 				dr.DeltaServerTransferred = false;
 				dr.CreatedBy = iUserID;
 				dr.CreatedOn =System.Convert.ToDateTime("01/01/2006");
+				// The new row becomes the current job, so the job combo does not load its files, which are uploaded after CreateJob.
+				lblJobID.Text=dr.JobID.ToString();
 				// The row is added to dtJobs before the service call, so it stays there even if
 				// CreateJob fails.
 				dtJobs.AddJobsRow(dr);

@@ -94,5 +94,11 @@ namespace OrderJobUI
 			g.FillRectangle(Brushes.White, rcBounds);
 			g.DrawString(Convert.ToString(GetColumnValueAtRow(cmSource, iRowNum)), DataGridTableStyle.DataGrid.Font, Brushes.Black, rcBounds);
 		}
+
+		// Mono's DataGrid paints cells through this overload only.
+		protected override void Paint(Graphics g, Rectangle rcBounds, CurrencyManager cmSource, int iRowNum, Brush brBack, Brush brFore, bool bAlignToRight)
+		{
+			Paint(g, rcBounds, cmSource, iRowNum, bAlignToRight);
+		}
 	}
 }

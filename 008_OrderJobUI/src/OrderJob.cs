@@ -328,8 +328,10 @@ namespace OrderJobUI
 						{
 							string sTempPath=Application.StartupPath+"\\"+"Temp";
 
+							System.IO.Directory.CreateDirectory(sTempPath);
+							System.IO.File.Copy(sOfmFilePath,sTempPath+"\\"+System.IO.Path.GetFileName(sOfmFilePath),true);
 							GetDesignDetails(sOfmFilePath,sTempPath+"\\");
-							System.Drawing.Image objThumbnail= System.Drawing.Image.FromFile(sTempPath+"\\tn_"+System.IO.Path.GetFileNameWithoutExtension(sOfmFilePath)+".png");
+							System.Drawing.Image objThumbnail= System.Drawing.Image.FromFile((sTempPath+"\\tn_"+System.IO.Path.GetFileNameWithoutExtension(sOfmFilePath)+".png").Replace('\\', System.IO.Path.DirectorySeparatorChar));
 							AddDesign objAddD = new AddDesign("New Order",0, Convert.ToInt32(objSecurity.UserID));
 							objAddD.picBoxDesign.Image =objThumbnail;
 			
@@ -370,8 +372,10 @@ namespace OrderJobUI
 					{
 						string sTempPath=Application.StartupPath+"\\"+"Temp";
 
+						System.IO.Directory.CreateDirectory(sTempPath);
+						System.IO.File.Copy(sOfmFilePath,sTempPath+"\\"+System.IO.Path.GetFileName(sOfmFilePath),true);
 						GetDesignDetails(sOfmFilePath,sTempPath+"\\");
-						System.Drawing.Image objThumbnail= System.Drawing.Image.FromFile(sTempPath+"\\tn_"+System.IO.Path.GetFileNameWithoutExtension(sOfmFilePath)+".png");
+						System.Drawing.Image objThumbnail= System.Drawing.Image.FromFile((sTempPath+"\\tn_"+System.IO.Path.GetFileNameWithoutExtension(sOfmFilePath)+".png").Replace('\\', System.IO.Path.DirectorySeparatorChar));
 						AddDesign objAddD = new AddDesign("New Order",0, Convert.ToInt32(iUserID));
 						objAddD.picBoxDesign.Image =objThumbnail;
 			

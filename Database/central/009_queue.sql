@@ -348,7 +348,7 @@ END//
 
 -- ---------------------------------------------------------------- jobs
 
--- ErrMsg = the new JobID. A new job is Pending; its design image is <JobID>.png.
+-- ErrMsg = the new JobID. A new job is Pending; its design image and garment image are <JobID>.png.
 DROP PROCEDURE IF EXISTS CreateJob//
 CREATE PROCEDURE CreateJob(IN OrderLineItemID INT, IN GarmentTypeViewMappingID INT, IN PlantID INT,
   IN BarCode VARCHAR(50), IN ServiceID INT, IN Origin VARCHAR(50), IN ImportDate DATETIME,
@@ -366,7 +366,7 @@ BEGIN
           GarmentImageName, LocationName, IFNULL(NULLIF(JobStatusID, 0), 1), DesignWidth, DesignHeight,
           DesignColors, IFNULL(DeltaServerTransferred, 0), CreatedBy);
   SET ErrMsg = LAST_INSERT_ID();
-  UPDATE Jobs j SET j.DesignImageName = CONCAT(j.JobID, '.png') WHERE j.JobID = ErrMsg;
+  UPDATE Jobs j SET j.DesignImageName = CONCAT(j.JobID, '.png'), j.GarmentImageName = CONCAT(j.JobID, '.png') WHERE j.JobID = ErrMsg;
 END//
 
 -- NULL keeps the old value where the caller sends NULL for "not given".

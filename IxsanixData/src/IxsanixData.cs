@@ -243,7 +243,15 @@ public class IxsanixData : System.Web.Services.WebService
 	public int CreateNewOrder(OrderJobDS orderDS, string sKey)
 	{
 		Cryptography.Decrypt(sKey);
-		return objQueue.CreateNewOrder(orderDS);
+		int iJobID = objQueue.CreateNewOrder(orderDS);
+		// CreateOrder has no Address1/City/State/ZipCode: the customer's fields go through UpdateEndCustInfo, as in UpdateOrder.
+		if (iJobID > 0)
+		{
+			DataRow drOrder = orderDS.Orders[0];
+			objQueue.UpdateEndCustInfo(objQueue.GetOrderLineItemForJob(iJobID).OrderLineItem[0].OrderID, drOrder["FirstName"] as string, drOrder["LastName"] as string, drOrder["Address"] as string,
+				drOrder["Address1"] as string, drOrder["City"] as string, drOrder["State"] as string, drOrder["ZipCode"] as string, drOrder["Phone"] as string, drOrder["Fax"] as string, drOrder["Email"] as string, 0);
+		}
+		return iJobID;
 	}
 
 	[WebMethod]

@@ -1,0 +1,272 @@
+extern alias common;
+
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Data;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using MySqlConnector;
+using OrderJobUI;
+using Xunit;
+
+namespace Tests
+{
+	/// <summary>
+	/// Part 008, the Add/Edit Order form (AddDesign) through the running web service: a new order,
+	/// its edit, the validations, and a new order from a design file (OrderJob.LoadOfmFile).
+	/// </summary>
+	public class AddDesignTests : IDisposable
+	{
+		private const BindingFlags Any = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
+		private static Hashtable htMessages = common::CommonComponents.Common.GetMessagesHashTableForDeskTop("strings", Application.StartupPath, "en-US");
+		private static string sWeb = Path.Combine(Application.StartupPath, "..", "IxsanixData", "web", "IXSANIXData");
+		private string sCode = "A" + Guid.NewGuid().ToString("N").Substring(0, 12);
+		private string sDir = Path.Combine(Path.GetTempPath(), "adt" + Guid.NewGuid().ToString("N").Substring(0, 8));
+		private List<string> colText = new List<string>();
+
+		public AddDesignTests()
+		{
+			Directory.CreateDirectory(sDir);
+			using (Bitmap objGarment = new Bitmap(480, 388))
+				objGarment.Save(Path.Combine(sDir, "shirt.png"), ImageFormat.Png);
+			File.WriteAllBytes(Path.Combine(sDir, sCode + ".ofm"), new byte[] { 1, 2, 3 });
+		}
+
+		public void Dispose()
+		{
+			Directory.Delete(sDir, true);
+		}
+
+		private static string Msg(string sKey)
+		{
+			return common::CommonComponents.Common.GetMessageValue(htMessages, sKey);
+		}
+
+		private static object Scalar(string sSql, object objValue)
+		{
+			using (MySqlConnection objConnection = new MySqlConnection(ConfigurationManager.ConnectionStrings["IXSANIXDataAccess"].ConnectionString))
+			{
+				objConnection.Open();
+				MySqlCommand objCommand = new MySqlCommand(sSql, objConnection);
+				objCommand.Parameters.AddWithValue("@V", objValue);
+				return objCommand.ExecuteScalar();
+			}
+		}
+
+		/// <summary>
+		/// Runs objOpen, which shows a modal form, while a timer hands the topmost open form to each
+		/// step in turn once it is of the step's type (Mono's MessageBox is a MessageBoxForm, its file
+		/// dialog a DialogForm). After 30 s every form is closed.
+		/// </summary>
+		private static void Drive(Action objOpen, params (string sForm, Action<Form> objStep)[] aSteps)
+		{
+			int iStep = 0, iTicks = 0;
+			Timer objTimer = new Timer();
+			objTimer.Interval = 100;
+			objTimer.Tick += delegate
+			{
+				FormCollection colForms = Application.OpenForms;
+				if (colForms.Count == 0)
+					return;
+				Form frmTop = colForms[colForms.Count - 1];
+				if (++iTicks > 300)
+					frmTop.Close();
+				else if (iStep < aSteps.Length && frmTop.Visible && frmTop.GetType().Name == aSteps[iStep].sForm)
+				{
+					Action<Form> objStep = aSteps[iStep++].objStep;
+					frmTop.BeginInvoke((MethodInvoker)delegate { objStep(frmTop); });
+				}
+			};
+			objTimer.Start();
+			try { objOpen(); }
+			finally { objTimer.Dispose(); }
+			Assert.Equal(aSteps.Length, iStep);
+		}
+
+		private static Control Find(Form frm, string sName)
+		{
+			return frm.Controls.Find(sName, true)[0];
+		}
+
+		private static void Click(Form frm, string sButton)
+		{
+			((Button)Find(frm, sButton)).PerformClick();
+		}
+
+		private (string, Action<Form>) MessageBox()
+		{
+			return ("MessageBoxForm", frm =>
+			{
+				colText.Add((string)frm.GetType().GetField("msgbox_text", Any).GetValue(frm));
+				frm.Close();
+			});
+		}
+
+		// The file dialog's answer: the path typed into its file name box, then Open.
+		private static (string, Action<Form>) Choose(string sPath)
+		{
+			return ("DialogForm", frm =>
+			{
+				object objDialog = frm.GetType().GetField("owner", Any).GetValue(frm);
+				((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Any).GetValue(objDialog)).Text = sPath;
+				typeof(FileDialog).GetMethod("OnClickOpenSaveButton", Any).Invoke(objDialog, new object[] { null, EventArgs.Empty });
+			});
+		}
+
+		private void FillOrder(Form frm, DateTime dtDue, string sEmail)
+		{
+			Find(frm, "txtOrderCode").Text = sCode;
+			Find(frm, "txtCustomerFname").Text = "Ann";
+			Find(frm, "txtCustomerLname").Text = "Lee";
+			Find(frm, "txtCity").Text = "Leeds";
+			Find(frm, "txtPhone").Text = "555-123-4567";
+			Find(frm, "txtEmail").Text = sEmail;
+			((DateTimePicker)Find(frm, "dtpDueDate")).Value = dtDue;
+			Click(frm, "btnNext");
+		}
+
+		// A new order through the form opened by objOpen: order tab, Save & Next, line item with two
+		// sizes, garment image, the design file unless handed over, Save, then aMore; the message that
+		// answers Save.
+		private string NewOrder(Action objOpen, bool bPickDesign, Action<Form> objFirst, params (string, Action<Form>)[] aMore)
+		{
+			List<(string, Action<Form>)> colSteps = new List<(string, Action<Form>)>();
+			colSteps.Add(("AddDesign", frm => { objFirst(frm); FillOrder(frm, DateTime.Today.AddDays(5), ""); }));
+			colSteps.Add(("AddDesign", frm =>
+			{
+				Find(frm, "txtGarmentName").Text = "Polo";
+				Find(frm, "txtColorName").Text = "Red";
+				Find(frm, "txtDesignLocation").Text = "Chest";
+				DataTable dtSizes = (DataTable)((DataGrid)Find(frm, "dgSizeQuantity")).DataSource;
+				dtSizes.Rows.Add("S", 2);
+				dtSizes.Rows.Add("M", 3);
+				// Mono's file dialog refuses a start folder that is gone (the last one, if deleted).
+				((FileDialog)frm.GetType().GetField("openFileDialog1", Any).GetValue(frm)).InitialDirectory = sDir;
+				Click(frm, "btnGarmentImage");
+			}));
+			colSteps.Add(Choose(Path.Combine(sDir, "shirt.png")));
+			if (bPickDesign)
+			{
+				colSteps.Add(("AddDesign", frm => Click(frm, "btnDesignName")));
+				colSteps.Add(Choose(Path.Combine(sDir, sCode + ".ofm")));
+			}
+			colSteps.Add(("AddDesign", frm => Click(frm, "btnSave")));
+			colSteps.Add(MessageBox());
+			colSteps.AddRange(aMore);
+			colSteps.Add(("AddDesign", frm => frm.Close()));
+			int iFirst = colText.Count;
+			Drive(objOpen, colSteps.ToArray());
+			return colText[iFirst];
+		}
+
+		private string NewOrder()
+		{
+			return NewOrder(() => new AddDesign("New Order", 0, 1).ShowDialog(), true, frm => { });
+		}
+
+		// The job's five files on the service.
+		private void AssertFiles()
+		{
+			int iJobID = Convert.ToInt32(LineItemScalar("SELECT j.JobID FROM Jobs j JOIN OrderLineItem l ON l.OrderLineItemID = j.OrderLineItemID"));
+			foreach (string sFile in new[] { "GarmentImages/", "GarmentImages/tn_", "DesignImages/", "DesignImages/tn_" })
+				Assert.True(File.Exists(Path.Combine(sWeb, sFile + iJobID + ".png")), sFile);
+			Assert.Equal(new byte[] { 1, 2, 3 }, File.ReadAllBytes(Path.Combine(sWeb, "DesignFiles", iJobID + ".ofm")));
+		}
+
+		private int OrderID()
+		{
+			return Convert.ToInt32(Scalar("SELECT OrderID FROM Orders WHERE OrderCode = @V", sCode));
+		}
+
+		private object LineItemScalar(string sSql)
+		{
+			return Scalar(sSql + " WHERE l.OrderID = @V", OrderID());
+		}
+
+		[Fact]
+		public void NewOrderIsSavedWithItsFilesAndTheSameCodeAgainIsRefused()
+		{
+			Assert.Equal(Msg("msgOrderCreated"), NewOrder());
+
+			Assert.Equal("Leeds", Scalar("SELECT City FROM Orders WHERE OrderCode = @V", sCode));
+			Assert.Equal("S2M3", LineItemScalar("SELECT GROUP_CONCAT(SizeName, Quantity ORDER BY SizeName DESC SEPARATOR '') FROM OrderLineItemSizeQty q JOIN OrderLineItem l ON l.OrderLineItemID = q.OrderLineItemID"));
+			Assert.Equal(5, Convert.ToInt32(LineItemScalar("SELECT j.ExpectedQuantity FROM Jobs j JOIN OrderLineItem l ON l.OrderLineItemID = j.OrderLineItemID")));
+			AssertFiles();
+
+			Assert.Equal(Msg("msgDuplicateOrderCode"), NewOrder());
+			Assert.Equal(1L, Scalar("SELECT COUNT(*) FROM Orders WHERE OrderCode = @V", sCode));
+		}
+
+		[Fact]
+		public void NewOrderIsEditedInTheSameForm()
+		{
+			NewOrder(() => new AddDesign("New Order", 0, 1).ShowDialog(), true, frm => { },
+				("AddDesign", frm =>
+				{
+					((TabControl)Find(frm, "tbOrderJob")).SelectedIndex = 0;
+					Find(frm, "txtCity").Text = "York";
+					Click(frm, "btnNext");
+				}),
+				MessageBox(),
+				("AddDesign", frm =>
+				{
+					((ComboBox)Find(frm, "cmbGarment")).SelectedIndex = 0;
+					DataTable dtSizes = (DataTable)((DataGrid)Find(frm, "dgSizeQuantity")).DataSource;
+					dtSizes.Rows[0]["Quantity"] = 4;
+					dtSizes.Rows[1].Delete();
+					Click(frm, "btnSave");
+				}),
+				MessageBox());
+
+			Assert.Equal(new[] { Msg("msgOrderCreated"), Msg("msgOrderSaved"), Msg("msgUpdated") }, colText);
+			Assert.Equal("York", Scalar("SELECT City FROM Orders WHERE OrderCode = @V", sCode));
+			Assert.Equal("S4", LineItemScalar("SELECT GROUP_CONCAT(SizeName, Quantity SEPARATOR '') FROM OrderLineItemSizeQty q JOIN OrderLineItem l ON l.OrderLineItemID = q.OrderLineItemID"));
+			Assert.Equal(4, Convert.ToInt32(LineItemScalar("SELECT j.ExpectedQuantity FROM Jobs j JOIN OrderLineItem l ON l.OrderLineItemID = j.OrderLineItemID")));
+		}
+
+		[Fact]
+		public void OrderTabRefusesABadEmailThenAPastDueDate()
+		{
+			int iTab = -1;
+			Drive(() => new AddDesign("New Order", 0, 1).ShowDialog(),
+				("AddDesign", frm => FillOrder(frm, DateTime.Today.AddDays(-1), "ann@")),
+				MessageBox(),
+				("AddDesign", frm =>
+				{
+					Find(frm, "txtEmail").Text = "ann@example.com";
+					Click(frm, "btnNext");
+				}),
+				MessageBox(),
+				("AddDesign", frm =>
+				{
+					iTab = ((TabControl)Find(frm, "tbOrderJob")).SelectedIndex;
+					frm.Close();
+				}));
+
+			Assert.Equal(new[] { Msg("msgInvalidEmail") + "\n", Msg("msgreaterthantodaydate") }, colText);
+			Assert.Equal(0, iTab);
+		}
+
+		[Fact]
+		public void LoadOfmFileOpensNewOrderWithTheDesignWhichIsSavedWithoutPickingItAgain()
+		{
+			string sName = null;
+			Image objPicture = null;
+			Assert.Equal(Msg("msgOrderCreated"), NewOrder(() => new OrderJob().LoadOfmFile(Path.Combine(sDir, sCode + ".ofm"), 1), false, frm =>
+			{
+				sName = Find(frm, "txtDesignName").Text;
+				objPicture = ((PictureBox)Find(frm, "picBoxDesign")).Image;
+			}));
+
+			Assert.Equal(sCode + ".ofm", sName);
+			Assert.NotNull(objPicture);
+			Assert.Equal(sCode + ".ofm", LineItemScalar("SELECT j.DesignFileName FROM Jobs j JOIN OrderLineItem l ON l.OrderLineItemID = j.OrderLineItemID"));
+			AssertFiles();
+		}
+	}
+}
