@@ -49,7 +49,7 @@ namespace ReportUI
         /// </summary>
         public static bool bNoRecord ;
 
-        Reports oRptSvr = new Reports();
+        ReportsSvr.Reports oRptSvr = new ReportsSvr.Reports();
         ViewReport oViewReport = null;
         Hashtable htMessages = null;
 		
@@ -368,25 +368,26 @@ namespace ReportUI
             cmbMode.SelectedIndex = 0;
             bNoRecord = false;
             // Column 0 holds the last saved start and column 1 the last saved end; each value
-            // fills both a date picker and a time picker.
+            // fills both a date picker and a time picker. Values are set, not Text: Mono's picker
+            // parses Text in its own format only.
             DataTable dtHistory = oRptSvr.GetHistoryDate();
             if (dtHistory != null && dtHistory.Rows.Count > 0)
             {
-                dtpFromDate.Text = dtHistory.Rows[0][0].ToString();
-                dtpToDate.Text = dtHistory.Rows[0][1].ToString();
+                dtpFromDate.Value = Convert.ToDateTime(dtHistory.Rows[0][0]);
+                dtpToDate.Value = Convert.ToDateTime(dtHistory.Rows[0][1]);
 
-                dtpTimeFrom.Text = dtHistory.Rows[0][0].ToString();
-                dtpToTime.Text = dtHistory.Rows[0][1].ToString();
+                dtpTimeFrom.Value = Convert.ToDateTime(dtHistory.Rows[0][0]);
+                dtpToTime.Value = Convert.ToDateTime(dtHistory.Rows[0][1]);
             }
             else
             {
-                // With no history, both time pickers are set from a date string only, so they show
+                // With no history, both time pickers are set from today's date only, so they show
                 // midnight.
-                dtpFromDate.Text = System.DateTime.Now.ToShortDateString(); ;
-                dtpToDate.Text = System.DateTime.Now.ToShortDateString();
+                dtpFromDate.Value = System.DateTime.Today;
+                dtpToDate.Value = System.DateTime.Today;
 
-                dtpTimeFrom.Text = System.DateTime.Now.ToShortDateString();
-                dtpToTime.Text = System.DateTime.Now.ToShortDateString();
+                dtpTimeFrom.Value = System.DateTime.Today;
+                dtpToTime.Value = System.DateTime.Today;
             }
 
         }
@@ -459,7 +460,7 @@ namespace ReportUI
         /// </summary>
         private void RunTime_Closing(object sender, CancelEventArgs e)
         {
-            Reports Rptobj = new Reports();
+            ReportsSvr.Reports Rptobj = new ReportsSvr.Reports();
 
             Rptobj.InsertInHistoryForReport(Convert.ToDateTime(dtpFromDate.Text.ToString() + " " +
                                                                       dtpTimeFrom.Text.ToString()).ToString(),
@@ -712,7 +713,7 @@ namespace ReportUI
                 Common objCommon = new Common();
 
                 String sOutputFile = "";
-                Reports ReportObj = new Reports ();
+                ReportsSvr.Reports ReportObj = new ReportsSvr.Reports ();
                 // The range is passed as date and time strings joined by a space, not as parsed
                 // DateTime values.
                 DataTable dtExport  = ReportObj.CreateDataTableForExport(dtpFromDate.Text + " " + dtpTimeFrom.Text, 

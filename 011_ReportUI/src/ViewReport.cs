@@ -64,7 +64,7 @@ namespace ReportUI
 			ExceptionManager.HandleError(new Exception("CultureFetched"), "ViewReport", "ViewReport", false);
 
 			ReportsDS dsReport = null;
-			Reports rptSvr = new Reports();
+			ReportsSvr.Reports rptSvr = new ReportsSvr.Reports();
 
 			Parameter reportParameter = new Parameter();
 			TabControl objCrystalTab = null;
@@ -126,7 +126,7 @@ namespace ReportUI
 			ExceptionManager.HandleError(new Exception("CultureFetched"), "ViewReport", "ViewReport", false);
 
 			ReportsDS dsReport = null;
-			Reports rptSvr = new Reports();
+			ReportsSvr.Reports rptSvr = new ReportsSvr.Reports();
 
 			Parameter reportParameter = new Parameter();
 			TabControl objCrystalTab = null;

@@ -327,6 +327,16 @@ CREATE TABLE ArchivedOrders (
   KEY IX_ArchivedOrders_ArchivedOn (ArchivedOn)
 ) ENGINE=InnoDB;
 
+-- Files of the jobs of purged or archived orders, left for DeletePurgeFiles (which empties it).
+CREATE TABLE PurgedFiles (
+  PurgedFileID     INT NOT NULL AUTO_INCREMENT,
+  DesignFileName   VARCHAR(255) NULL,
+  DesignImageName  VARCHAR(255) NULL,
+  GarmentImageName VARCHAR(255) NULL,
+  PurgedOn         DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP,
+  PRIMARY KEY (PurgedFileID)
+) ENGINE=InnoDB;
+
 -- ---------------------------------------------------------------- events (central copy)
 
 CREATE TABLE EventTypes (
