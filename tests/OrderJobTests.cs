@@ -1,15 +1,14 @@
 extern alias common;
 
 using System;
-using System.Configuration;
 using System.Data;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
-using MySqlConnector;
 using OrderJobUI;
 using OrderJobUI.AlvoNo;
 using Xunit;
+using static Tests.FormDriver;
 
 namespace Tests
 {
@@ -63,51 +62,6 @@ namespace Tests
 			IxsanixData objService = new IxsanixData();
 			objService.Url = common::CommonComponents.Common.GetIxsanixWSURL();
 			return objService.CreateNewOrder(dsOrder, common::CommonComponents.Cryptography.Encrypt("SERVICE_KEY_PLACEHOLDER"));
-		}
-
-		private static object Scalar(string sSql, object objValue)
-		{
-			using (MySqlConnection objConnection = new MySqlConnection(ConfigurationManager.ConnectionStrings["IXSANIXDataAccess"].ConnectionString))
-			{
-				objConnection.Open();
-				MySqlCommand objCommand = new MySqlCommand(sSql, objConnection);
-				objCommand.Parameters.AddWithValue("@V", objValue);
-				return objCommand.ExecuteScalar();
-			}
-		}
-
-		/// <summary>
-		/// Runs objOpen, which shows a modal form, while a timer hands the topmost open form to each
-		/// step in turn once it is of the step's type (as in SecurityTests). After 20 s every form is closed.
-		/// </summary>
-		private static void Drive(Action objOpen, params (string sForm, Action<Form> objStep)[] aSteps)
-		{
-			int iStep = 0, iTicks = 0;
-			Timer objTimer = new Timer();
-			objTimer.Interval = 100;
-			objTimer.Tick += delegate
-			{
-				FormCollection colForms = Application.OpenForms;
-				if (colForms.Count == 0)
-					return;
-				Form frmTop = colForms[colForms.Count - 1];
-				if (++iTicks > 200)
-					frmTop.Close();
-				else if (iStep < aSteps.Length && frmTop.Visible && frmTop.GetType().Name == aSteps[iStep].sForm)
-				{
-					Action<Form> objStep = aSteps[iStep++].objStep;
-					frmTop.BeginInvoke((MethodInvoker)delegate { objStep(frmTop); });
-				}
-			};
-			objTimer.Start();
-			try { objOpen(); }
-			finally { objTimer.Dispose(); }
-			Assert.Equal(aSteps.Length, iStep);
-		}
-
-		private static Control Find(Form frm, string sName)
-		{
-			return frm.Controls.Find(sName, true)[0];
 		}
 
 		// Selects the order's line item in the tree, checks the job grid and presses Reject on its first job.

@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using System.Configuration;
 using System.Data;
 using System.Drawing;
 using System.Drawing.Imaging;
@@ -8,9 +7,9 @@ using System.IO;
 using System.Reflection;
 using System.Web;
 using System.Web.Hosting;
-using MySqlConnector;
 using QueueMgmt;
 using Xunit;
+using static Tests.FormDriver;
 
 namespace Tests
 {
@@ -68,17 +67,6 @@ namespace Tests
 			drJob.ExpectedQuantity = 5;
 			dsOrder.Jobs.AddJobsRow(drJob);
 			return objQueue.CreateNewOrder(dsOrder);
-		}
-
-		private static object Scalar(string sSql, object objValue)
-		{
-			using (MySqlConnection objConnection = new MySqlConnection(ConfigurationManager.ConnectionStrings["IXSANIXDataAccess"].ConnectionString))
-			{
-				objConnection.Open();
-				MySqlCommand objCommand = new MySqlCommand(sSql, objConnection);
-				objCommand.Parameters.AddWithValue("@V", objValue);
-				return objCommand.ExecuteScalar();
-			}
 		}
 
 		[Fact]

@@ -6,6 +6,7 @@ using System.Data;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static Tests.FormDriver;
 
 namespace Tests
 {
@@ -22,36 +23,6 @@ namespace Tests
 		private static string NewLogin()
 		{
 			return "T7" + Guid.NewGuid().ToString("N").Substring(0, 12);
-		}
-
-		/// <summary>
-		/// Runs objOpen, which shows a modal form, while a timer hands the topmost open form to
-		/// each step in turn once it is of the step's type. Mono's MessageBox is a form too
-		/// (MessageBoxForm), so it is closed the same way. After 15 s every form is closed.
-		/// </summary>
-		private static void Drive(Action objOpen, params (string sForm, Action<Form> objStep)[] aSteps)
-		{
-			int iStep = 0, iTicks = 0;
-			Timer objTimer = new Timer();
-			objTimer.Interval = 100;
-			objTimer.Tick += delegate
-			{
-				FormCollection colForms = Application.OpenForms;
-				if (colForms.Count == 0)
-					return;
-				Form frmTop = colForms[colForms.Count - 1];
-				if (++iTicks > 150)
-					frmTop.Close();
-				else if (iStep < aSteps.Length && frmTop.Visible && frmTop.GetType().Name == aSteps[iStep].sForm)
-				{
-					Action<Form> objStep = aSteps[iStep++].objStep;
-					frmTop.BeginInvoke((MethodInvoker)delegate { objStep(frmTop); });
-				}
-			};
-			objTimer.Start();
-			try { objOpen(); }
-			finally { objTimer.Dispose(); }
-			Assert.Equal(aSteps.Length, iStep);
 		}
 
 		private static void Fill(Form frm, string sControl, string sText)
