@@ -124,14 +124,16 @@ namespace Tests
 		// Event writes "Time before calling Web Method" to its event log just before it forwards;
 		// Mono's local event log (a folder) shows it, whether the service answers or not.
 		[Theory]
-		[InlineData("0", true)]
-		[InlineData("", true)]
-		[InlineData("1", true)]
-		[InlineData("synced", true)]
-		[InlineData("unsynced", false)]
-		[InlineData("abc", false)]
-		public void OperatorDecidesForwarding(string sOperator, bool bForwarded)
+		// An operator without a sync id is stored and not forwarded, and the call still succeeds.
+		[InlineData("0", true, true)]
+		[InlineData("", true, true)]
+		[InlineData("1", true, true)]
+		[InlineData("synced", true, true)]
+		[InlineData("unsynced", false, true)]
+		[InlineData("abc", false, false)]
+		public void OperatorDecidesForwarding(string sOperator, bool bForwarded, bool bResult)
 		{
+			bool bLogged;
 			string sLogDir = Path.Combine(Path.GetTempPath(), "ixevents" + sMachine);
 			using (MySqlConnection objConnection = Connect())
 			{
@@ -144,7 +146,7 @@ namespace Tests
 				{
 					if (sOperator.EndsWith("synced"))
 						sOperator = sUserID;
-					Log("maintenance", "<MaintenanceEvent EventID=\"Oil\" Operator=\"" + sOperator + "\" EventTime=\"3/14/2024 8:05:09\" />");
+					bLogged = Log("maintenance", "<MaintenanceEvent EventID=\"Oil\" Operator=\"" + sOperator + "\" EventTime=\"3/14/2024 8:05:09\" />");
 				}
 				finally
 				{
@@ -157,6 +159,7 @@ namespace Tests
 				sLog += File.ReadAllText(sFile);
 			Directory.Delete(sLogDir, true);
 			Assert.Equal(bForwarded, sLog.Contains("before calling Web Method"));
+			Assert.Equal(bResult, bLogged);
 			Assert.Single(Stored().Tables[0].Rows);
 		}
 	}

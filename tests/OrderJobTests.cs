@@ -137,6 +137,11 @@ namespace Tests
 			Assert.EndsWith("Temp\\" + iJobID + ".ofm", sPath);
 			Assert.Equal(new byte[] { 7, 0, 250, 3 }, File.ReadAllBytes(sPath));
 			Assert.Equal(2, Convert.ToInt32(Scalar("SELECT JobStatusID FROM Jobs WHERE JobID = @V", iJobID)));
+
+			// A shorter design downloaded again replaces the whole file.
+			File.WriteAllBytes(sFile, new byte[] { 9, 9 });
+			Assert.True(objOrderJob.SaveFileToIXSANIX(sFile, iJobID));
+			Assert.Equal(new byte[] { 9, 9 }, File.ReadAllBytes(objOrderJob.LoadDesignToAmaya(iJobID, false)));
 		}
 
 		[Fact]

@@ -519,7 +519,7 @@ namespace CommonComponents
                     iFileName + sFileExtension);
                 //Writing To Disk.
                 BinaryWriter so = new BinaryWriter(File.Open(System.Windows.Forms.Application.StartupPath + "\\Temp\\" +
-                    iFileName + sFileExtension, FileMode.OpenOrCreate,
+                    iFileName + sFileExtension, FileMode.Create,
                     FileAccess.ReadWrite, FileShare.ReadWrite));
                 so.Write(blob);
                 so.Flush();

@@ -854,9 +854,9 @@ namespace EventMgmt
 			dbCommandWrapper.AddInParameter("@UserID", DbType.Int32, iUserID);
 			dbCommandWrapper.AddOutParameter("@SyncID", DbType.Int32, 50);
 			database.ExecuteNonQuery(dbCommandWrapper);
-			// If the procedure leaves @SyncID as DBNull, Convert.ToInt32 returns 0, which counts
-			// as no sync id.
-			int iSyncID = Convert.ToInt32(dbCommandWrapper.GetParameterValue("@SyncID")); 
+			// If the procedure leaves @SyncID as DBNull, the result is 0, which counts as no sync id.
+			object objSyncID = dbCommandWrapper.GetParameterValue("@SyncID");
+			int iSyncID = (objSyncID == DBNull.Value) ? 0 : Convert.ToInt32(objSyncID); 
 
 			return iSyncID;
 
