@@ -151,7 +151,7 @@ namespace Tests
 			drUser.FirstName = "Old";
 			drUser.LastName = "Tester";
 			drUser.PrivilegesCopiedFrom = 0;
-			drUser.Privileges = "";
+			drUser.Privileges = "21,22";
 			Assert.Equal(0, new BusinessLayer.User().SaveUser(drUser, false));
 			int iUserID = Convert.ToInt32(new SecuritySvr.Security().VerifyUser(sLogin, "pw7", 0).Rows[0]["UserID"]);
 
@@ -168,6 +168,8 @@ namespace Tests
 			}
 			Assert.Equal(Msg("msgDataSavedSuccessfully"), aText[0]);
 			Assert.Equal("Edited", new BusinessLayer.User().getUserDetails(iUserID, false)[0].FirstName);
+			// Both privileges were selected in the list when the form opened, so Save kept them.
+			Assert.Equal("21,22", new BusinessLayer.User().getUserDetails(iUserID, false)[0].Privileges);
 		}
 	}
 }

@@ -906,7 +906,7 @@ namespace SecurityUI
 							string id = dr["PrivilegeID"].ToString();
 							if(Convert.ToInt32(id) == Convert.ToInt32(privilegeArray[j]))
 							{
-								lstboxPrivileges.SelectedValue = privilegeArray[j].ToString();
+								lstboxPrivileges.SelectedValue = dr["PrivilegeID"];
 							}
 						}
 					}
