@@ -45,26 +45,34 @@ namespace Tests
 			}
 		}
 
-		// An order with one job whose files sName.ofm, sName.png and sNameg.png (with tn_ thumbnails)
-		// lie under <root>\IXSANIXData; no job when sName is null.
-		private int CreateOrder(int iStatusID, DateTime dtOrderDate, string sName)
+		// An order with one job whose design file is sName.ofm, named as the program names them: its
+		// files <JobID>.ofm and <JobID>.png (design and garment image, with tn_ thumbnails) lie under
+		// <root>\IXSANIXData; no job when sName is null. iJobID is the job's id.
+		private int CreateOrder(int iStatusID, DateTime dtOrderDate, string sName, out int iJobID)
 		{
+			iJobID = 0;
 			int iOrderID = Convert.ToInt32(Sql(false, "INSERT INTO Orders (OrderCode, OrderDate, StatusID) VALUES (@p0, @p1, @p2); SELECT LAST_INSERT_ID()",
 				"CT" + Guid.NewGuid().ToString("N"), dtOrderDate, iStatusID));
 			lstOrders.Add(iOrderID);
 			if (sName != null)
 			{
-				Sql(false, "INSERT INTO OrderLineItem (OrderID) VALUES (@p0); INSERT INTO Jobs (OrderLineItemID, DesignFileName, DesignImageName, GarmentImageName) VALUES (LAST_INSERT_ID(), @p1, @p2, @p3)",
-					iOrderID, sName + ".ofm", sName + ".png", sName + "g.png");
+				iJobID = Convert.ToInt32(Sql(false, "INSERT INTO OrderLineItem (OrderID) VALUES (@p0); INSERT INTO Jobs (OrderLineItemID, DesignFileName) VALUES (LAST_INSERT_ID(), @p1); " +
+					"UPDATE Jobs SET DesignImageName = CONCAT(JobID, '.png'), GarmentImageName = CONCAT(JobID, '.png') WHERE JobID = LAST_INSERT_ID(); SELECT LAST_INSERT_ID()",
+					iOrderID, sName + ".ofm"));
 				string sData = Path.Combine(sRoot, "IXSANIXData");
-				foreach (string sFile in new string[] { "DesignFiles/" + sName + ".ofm", "DesignImages/" + sName + ".png", "DesignImages/tn_" + sName + ".png",
-					"GarmentImages/" + sName + "g.png", "GarmentImages/tn_" + sName + "g.png" })
+				foreach (string sFile in JobFiles(iJobID))
 				{
 					Directory.CreateDirectory(Path.GetDirectoryName(Path.Combine(sData, sFile)));
 					File.WriteAllText(Path.Combine(sData, sFile), sFile);
 				}
 			}
 			return iOrderID;
+		}
+
+		private static string[] JobFiles(int iJobID)
+		{
+			return new string[] { "DesignFiles/" + iJobID + ".ofm", "DesignImages/" + iJobID + ".png", "DesignImages/tn_" + iJobID + ".png",
+				"GarmentImages/" + iJobID + ".png", "GarmentImages/tn_" + iJobID + ".png" };
 		}
 
 		private static List<string> ZipEntries(string sZipPath)
@@ -129,15 +137,14 @@ namespace Tests
 		[Fact]
 		public void ZipOrdersArchiveZipsFilesAndArchives()
 		{
-			string sName = "a" + Guid.NewGuid().ToString("N");
-			int iOrderID = CreateOrder(3, DateTime.Now, sName);
-			int iEmptyID = CreateOrder(3, DateTime.Now, null);
+			int iJobID, iNoJobID;
+			int iOrderID = CreateOrder(3, DateTime.Now, "eagle", out iJobID);
+			int iEmptyID = CreateOrder(3, DateTime.Now, null, out iNoJobID);
 			new Scheduler().ZipOrders((int)Common.ArchiveMode.ARCHIVE, iOrderID + "," + iEmptyID, sRoot);
 
 			List<string> lstEntries = ZipEntries(Path.Combine(sRoot, "Archived/" + iOrderID + ".Zip"));
 			lstEntries.Sort();
-			Assert.Equal(new string[] { "DesignFiles/" + sName + ".ofm", "DesignImages/" + sName + ".png", "DesignImages/tn_" + sName + ".png",
-				"GarmentImages/" + sName + "g.png", "GarmentImages/tn_" + sName + "g.png" }, lstEntries);
+			Assert.Equal(JobFiles(iJobID), lstEntries);
 			Assert.Empty(ZipEntries(Path.Combine(sRoot, "Archived/" + iEmptyID + ".Zip")));
 			Assert.Equal(6, GetOrderStatus(iOrderID));
 			Assert.Equal(6, GetOrderStatus(iEmptyID));
@@ -146,8 +153,8 @@ namespace Tests
 		[Fact]
 		public void ZipOrdersExportKeepsStatus()
 		{
-			string sName = "e" + Guid.NewGuid().ToString("N");
-			int iOrderID = CreateOrder(3, DateTime.Now, sName);
+			int iJobID;
+			int iOrderID = CreateOrder(3, DateTime.Now, "eagle", out iJobID);
 			new Scheduler().ZipOrders((int)Common.ArchiveMode.EXPORT, iOrderID.ToString(), sRoot);
 
 			Assert.Equal(5, ZipEntries(Path.Combine(sRoot, "ExportOrders/" + iOrderID + ".Zip")).Count);
@@ -160,16 +167,16 @@ namespace Tests
 			Scheduler objScheduler = new Scheduler();
 			Assert.Equal(-2, objScheduler.ManauallyPurging_Events_Orders("5", "1", new DateTime(1900, 1, 1)));
 
-			string sName = "p" + Guid.NewGuid().ToString("N");
-			int iOrderID = CreateOrder(5, new DateTime(1950, 1, 1), sName);
-			int iKeptID = CreateOrder(3, new DateTime(1950, 1, 1), null);
+			int iJobID, iNoJobID;
+			int iOrderID = CreateOrder(5, new DateTime(1950, 1, 1), "eagle", out iJobID);
+			int iKeptID = CreateOrder(3, new DateTime(1950, 1, 1), null, out iNoJobID);
 			long lEventID = Convert.ToInt64(Sql(false, "INSERT INTO Events (EventType, StartTime) VALUES ('S', '1950-01-01'); SELECT LAST_INSERT_ID()"));
 
 			Assert.Equal(0, objScheduler.ManauallyPurging_Events_Orders("5", "1", new DateTime(1951, 1, 1)));
 			Assert.Equal(0L, Convert.ToInt64(Sql(false, "SELECT COUNT(*) FROM Orders WHERE OrderID = @p0", iOrderID)));
 			Assert.Equal(0L, Convert.ToInt64(Sql(false, "SELECT COUNT(*) FROM Events WHERE EventID = @p0", lEventID)));
 			Assert.Equal(3, GetOrderStatus(iKeptID));
-			Assert.Single(objScheduler.DeletePurgeFiles().Select("DesignFileName = '" + sName + ".ofm'"));
+			Assert.Single(objScheduler.DeletePurgeFiles().Select("DesignFileName = '" + iJobID + ".ofm'"));
 		}
 
 		[Fact]

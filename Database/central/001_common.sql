@@ -96,7 +96,7 @@ BEGIN
      WHERE IFNULL(o.OrderDate, o.CreatedOn) < dtBefore AND FIND_IN_SET(o.StatusID, sStatusList);
 
   INSERT INTO PurgedFiles (DesignFileName, DesignImageName, GarmentImageName)
-    SELECT j.DesignFileName, j.DesignImageName, j.GarmentImageName
+    SELECT CONCAT(j.JobID, SUBSTRING(j.DesignFileName, CHAR_LENGTH(j.DesignFileName) - LOCATE('.', REVERSE(j.DesignFileName)) + 1)), j.DesignImageName, j.GarmentImageName
       FROM tmpPurgeOrders t
       JOIN OrderLineItem li ON li.OrderID = t.OrderID
       JOIN Jobs j ON j.OrderLineItemID = li.OrderLineItemID;
@@ -176,11 +176,14 @@ BEGIN
      AND o.StatusID IN (SELECT os.StatusID FROM OrderStatus os WHERE os.IsPurgeable = 1);
 END//
 
--- The files of every job of the orders in the CSV IDS.
+-- The files of every job of the orders in the CSV IDS. A design file is uploaded under its job's
+-- id and its own extension (AddDesign), while Jobs.DesignFileName keeps the name the user chose;
+-- PurgedFiles takes the uploaded name the same way.
 DROP PROCEDURE IF EXISTS ZipOrders//
 CREATE PROCEDURE ZipOrders(IN IDS TEXT)
 BEGIN
-  SELECT li.OrderID, j.DesignFileName, j.DesignImageName, j.GarmentImageName
+  SELECT li.OrderID, CONCAT(j.JobID, SUBSTRING(j.DesignFileName, CHAR_LENGTH(j.DesignFileName) - LOCATE('.', REVERSE(j.DesignFileName)) + 1)) AS DesignFileName,
+         j.DesignImageName, j.GarmentImageName
     FROM OrderLineItem li JOIN Jobs j ON j.OrderLineItemID = li.OrderLineItemID
    WHERE FIND_IN_SET(li.OrderID, IDS)
    ORDER BY li.OrderID, j.JobID;
@@ -200,7 +203,7 @@ BEGIN
     SELECT o.OrderID, o.StatusID, CONCAT('Archived/', o.OrderID, '.Zip') FROM Orders o
      WHERE FIND_IN_SET(o.OrderID, IDS) AND o.StatusID <> 6;
   INSERT INTO PurgedFiles (DesignFileName, DesignImageName, GarmentImageName)
-    SELECT j.DesignFileName, j.DesignImageName, j.GarmentImageName
+    SELECT CONCAT(j.JobID, SUBSTRING(j.DesignFileName, CHAR_LENGTH(j.DesignFileName) - LOCATE('.', REVERSE(j.DesignFileName)) + 1)), j.DesignImageName, j.GarmentImageName
       FROM Orders o
       JOIN OrderLineItem li ON li.OrderID = o.OrderID
       JOIN Jobs j ON j.OrderLineItemID = li.OrderLineItemID
