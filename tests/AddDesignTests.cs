@@ -8,6 +8,8 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Reflection;
+using System.Runtime.InteropServices;
+using System.Threading;
 using System.Windows.Forms;
 using OrderJobUI;
 using Xunit;
@@ -41,6 +43,37 @@ namespace Tests
 			Directory.Delete(sDir, true);
 		}
 
+		[DllImport("libX11")]
+		private static extern IntPtr XOpenDisplay(string sDisplay);
+		[DllImport("libX11")]
+		private static extern int XSetInputFocus(IntPtr pDisplay, IntPtr pWindow, int iRevertTo, IntPtr pTime);
+		[DllImport("libX11")]
+		private static extern int XCloseDisplay(IntPtr pDisplay);
+
+		private static void SetInputFocus(IntPtr pWindow, int iRevertTo)
+		{
+			IntPtr pDisplay = XOpenDisplay(null);
+			XSetInputFocus(pDisplay, pWindow, iRevertTo, IntPtr.Zero);
+			XCloseDisplay(pDisplay);
+		}
+
+		// Keystrokes through SendKeys, each after the last is handled. SendKeys types into the form
+		// that has X's input focus, which without a window manager only this gives (the pointer's
+		// window has it again afterwards, so that the forms stay in the order they were opened).
+		private static void TypeKeys(Form frm, params string[] aKeys)
+		{
+			SetInputFocus(frm.Handle, 2);
+			try
+			{
+				foreach (string sKeys in aKeys)
+					SendKeys.SendWait(sKeys);
+			}
+			finally
+			{
+				SetInputFocus((IntPtr)1, 1);
+			}
+		}
+
 		private static string Msg(string sKey)
 		{
 			return common::CommonComponents.Common.GetMessageValue(htMessages, sKey);
@@ -60,15 +93,40 @@ namespace Tests
 			});
 		}
 
-		// The file dialog's answer: the path typed into its file name box, then Open.
+		// The file dialog's answer: the path typed into its file name box, then Open. Mono's dialog makes
+		// thumbnails of the folder's pictures on a thread that waits for the UI thread, and closing it
+		// while one is being made deadlocks: as a user would, Open waits until the file is listed and
+		// every picture has its thumbnail (the last one's redraw then runs too).
 		private static (string, Action<Form>) Choose(string sPath)
 		{
 			return ("DialogForm", frm =>
 			{
 				object objDialog = frm.GetType().GetField("owner", Any).GetValue(frm);
+				ListView lvFiles = (ListView)typeof(FileDialog).GetField("mwfFileView", Any).GetValue(objDialog);
+				for (int i = 0; i < 100 && !Listed(lvFiles, sPath); i++)
+				{
+					Thread.Sleep(50);
+					Application.DoEvents();
+				}
+				Thread.Sleep(200);
+				Application.DoEvents();
 				((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Any).GetValue(objDialog)).Text = sPath;
 				typeof(FileDialog).GetMethod("OnClickOpenSaveButton", Any).Invoke(objDialog, new object[] { null, EventArgs.Empty });
 			});
+		}
+
+		private static bool Listed(ListView lvFiles, string sPath)
+		{
+			bool bListed = false;
+			foreach (ListViewItem objItem in lvFiles.Items)
+			{
+				object objEntry = objItem.GetType().GetProperty("FSEntry").GetValue(objItem);
+				Type tEntry = objEntry.GetType();
+				bListed |= (string)tEntry.GetProperty("FullName").GetValue(objEntry) == sPath;
+				if ((bool)tEntry.GetMethod("IsImageFile", Any).Invoke(objEntry, null) && tEntry.GetProperty("Image", Any).GetValue(objEntry) == null)
+					return false;
+			}
+			return bListed;
 		}
 
 		private void FillOrder(Form frm, DateTime dtDue, string sEmail)
@@ -95,9 +153,9 @@ namespace Tests
 				Find(frm, "txtGarmentName").Text = "Polo";
 				Find(frm, "txtColorName").Text = "Red";
 				Find(frm, "txtDesignLocation").Text = "Chest";
-				DataTable dtSizes = (DataTable)((DataGrid)Find(frm, "dgSizeQuantity")).DataSource;
-				dtSizes.Rows.Add("S", 2);
-				dtSizes.Rows.Add("M", 3);
+				// The sizes are typed into the grid as a user does.
+				Find(frm, "dgSizeQuantity").Focus();
+				TypeKeys(frm, "M", "{TAB}", "10", "{TAB}", "L", "{TAB}", "5", "{TAB}");
 				// Mono's file dialog refuses a start folder that is gone (the last one, if deleted).
 				((FileDialog)frm.GetType().GetField("openFileDialog1", Any).GetValue(frm)).InitialDirectory = sDir;
 				Click(frm, "btnGarmentImage");
@@ -147,8 +205,8 @@ namespace Tests
 			Assert.Equal(Msg("msgOrderCreated"), NewOrder());
 
 			Assert.Equal("Leeds", Scalar("SELECT City FROM Orders WHERE OrderCode = @V", sCode));
-			Assert.Equal("S2M3", LineItemScalar("SELECT GROUP_CONCAT(SizeName, Quantity ORDER BY SizeName DESC SEPARATOR '') FROM OrderLineItemSizeQty q JOIN OrderLineItem l ON l.OrderLineItemID = q.OrderLineItemID"));
-			Assert.Equal(5, Convert.ToInt32(LineItemScalar("SELECT j.ExpectedQuantity FROM Jobs j JOIN OrderLineItem l ON l.OrderLineItemID = j.OrderLineItemID")));
+			Assert.Equal("M10L5", LineItemScalar("SELECT GROUP_CONCAT(SizeName, Quantity ORDER BY SizeName DESC SEPARATOR '') FROM OrderLineItemSizeQty q JOIN OrderLineItem l ON l.OrderLineItemID = q.OrderLineItemID"));
+			Assert.Equal(15, Convert.ToInt32(LineItemScalar("SELECT j.ExpectedQuantity FROM Jobs j JOIN OrderLineItem l ON l.OrderLineItemID = j.OrderLineItemID")));
 			AssertFiles();
 
 			Assert.Equal(Msg("msgDuplicateOrderCode"), NewOrder());
@@ -178,7 +236,7 @@ namespace Tests
 
 			Assert.Equal(new[] { Msg("msgOrderCreated"), Msg("msgOrderSaved"), Msg("msgUpdated") }, colText);
 			Assert.Equal("York", Scalar("SELECT City FROM Orders WHERE OrderCode = @V", sCode));
-			Assert.Equal("S4", LineItemScalar("SELECT GROUP_CONCAT(SizeName, Quantity SEPARATOR '') FROM OrderLineItemSizeQty q JOIN OrderLineItem l ON l.OrderLineItemID = q.OrderLineItemID"));
+			Assert.Equal("M4", LineItemScalar("SELECT GROUP_CONCAT(SizeName, Quantity SEPARATOR '') FROM OrderLineItemSizeQty q JOIN OrderLineItem l ON l.OrderLineItemID = q.OrderLineItemID"));
 			Assert.Equal(4, Convert.ToInt32(LineItemScalar("SELECT j.ExpectedQuantity FROM Jobs j JOIN OrderLineItem l ON l.OrderLineItemID = j.OrderLineItemID")));
 		}
 

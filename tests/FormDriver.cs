@@ -1,5 +1,6 @@
 using System;
 using System.Configuration;
+using System.Linq;
 using System.Windows.Forms;
 using MySqlConnector;
 using Xunit;
@@ -12,7 +13,9 @@ namespace Tests
 		/// <summary>
 		/// Runs objOpen, which shows a modal form, while a timer hands the topmost open form to each
 		/// step in turn once it is of the step's type (Mono's MessageBox is a MessageBoxForm, its file
-		/// dialog a DialogForm). After 30 s every form is closed.
+		/// dialog a DialogForm). After 30 s every form is closed, and at once after an error that
+		/// the forms leave unhandled (Mono's default would end the application and the dialog with it),
+		/// which then fails the test.
 		/// </summary>
 		internal static void Drive(Action objOpen, params (string sForm, Action<Form> objStep)[] aSteps)
 		{
@@ -33,9 +36,22 @@ namespace Tests
 					frmTop.BeginInvoke((MethodInvoker)delegate { objStep(frmTop); });
 				}
 			};
+			Exception objError = null;
+			System.Threading.ThreadExceptionEventHandler objOnError = (objSender, e) =>
+			{
+				objError = objError ?? e.Exception;
+				foreach (Form frmOpen in Application.OpenForms.Cast<Form>().ToList())
+					frmOpen.Close();
+			};
+			Application.ThreadException += objOnError;
 			objTimer.Start();
 			try { objOpen(); }
-			finally { objTimer.Dispose(); }
+			finally
+			{
+				objTimer.Dispose();
+				Application.ThreadException -= objOnError;
+			}
+			Assert.Null(objError);
 			Assert.Equal(aSteps.Length, iStep);
 		}
 

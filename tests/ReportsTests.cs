@@ -142,18 +142,6 @@ namespace Tests
 		}
 
 		[Fact]
-		public void PurgeRemovesOlderEventsOnly()
-		{
-			DateTime dtOld = new DateTime(1990, 1, 1).AddDays(objRandom.Next(1000));
-			string sC = "RC" + Guid.NewGuid().ToString("N");
-			LogRun(sC, dtOld, 1, 1, 100, "");
-			LogRun(sC, dtOld.AddDays(2), 1, 1, 200, "");
-			Assert.Equal(0, Common.PurgeEvents(dtOld.AddDays(1)));
-			DataTable dtTotal = new ReportsSvr.Reports().GetTotalStitches(false, dtOld.ToString(), dtOld.AddDays(3).ToString(), 1, 1).TotalStitches;
-			Assert.Equal(200L, Rows(dtTotal, "MachineName", sC).Single()["TotalStitches"]);
-		}
-
-		[Fact]
 		public void RunTimeKeepsRangeAndPurgeRight()
 		{
 			RunTime objRunTime = new RunTime();

@@ -11,6 +11,7 @@ namespace OrderJobUI
 	{
 		private NumericUpDown nudValue = new NumericUpDown();
 		private bool bEditing = false;
+		private bool bChanged = false;
 
 		public NumericUpDowns(string sMappingName, int iWidth, string sHeaderText, int iMinimum, int iMaximum, int iDecimalPlaces, int iIncrement, LeftRightAlignment objAlignment)
 		{
@@ -23,16 +24,31 @@ namespace OrderJobUI
 			nudValue.Increment = iIncrement;
 			nudValue.UpDownAlign = objAlignment;
 			nudValue.Visible = false;
-			nudValue.ValueChanged += delegate { if (bEditing) ColumnStartedEditing(nudValue); };
+			nudValue.ValueChanged += delegate { if (bEditing) { bChanged = true; ColumnStartedEditing(nudValue); } };
 		}
 
 		protected override void SetDataGridInColumn(DataGrid dgValue)
 		{
 			base.SetDataGridInColumn(dgValue);
 			if (nudValue.Parent != null)
+			{
+				nudValue.Parent.Enter -= Grid_Enter;
 				nudValue.Parent.Controls.Remove(nudValue);
+			}
 			if (dgValue != null)
+			{
+				dgValue.Enter += Grid_Enter;
 				dgValue.Controls.Add(nudValue);
+			}
+		}
+
+		// Mono's DataGrid, entered on its blank new-row, edits it without adding a row to the list, so
+		// what is typed there first is lost: making the current cell current again adds the row.
+		private void Grid_Enter(object sender, EventArgs e)
+		{
+			DataGrid dgGrid = (DataGrid)sender;
+			if (dgGrid.DataSource != null && dgGrid.CurrentRowIndex == dgGrid.BindingContext[dgGrid.DataSource, dgGrid.DataMember].Count)
+				dgGrid.CurrentCell = dgGrid.CurrentCell;
 		}
 
 		protected override void Abort(int iRowNum)
@@ -46,8 +62,18 @@ namespace OrderJobUI
 		{
 			if (bEditing)
 			{
+				// Mono's NumericUpDown can miss a typed text (Value then keeps the old value): the text is
+				// taken here, within the column's limits, which raises ValueChanged while still editing.
+				decimal dValue;
+				if (decimal.TryParse(nudValue.Text, out dValue))
+					nudValue.Value = Math.Min(nudValue.Maximum, Math.Max(nudValue.Minimum, dValue));
+				int iValue = Convert.ToInt32(nudValue.Value);
 				bEditing = false;
-				SetColumnValueAtRow(cmSource, iRowNum, Convert.ToInt32(nudValue.Value));
+				SetColumnValueAtRow(cmSource, iRowNum, iValue);
+				// Mono's DataGrid keeps a new row only when one of its own columns reports a change
+				// (ColumnStartedEditing does nothing there): a changed quantity ends the row's edit itself.
+				if (bChanged)
+					cmSource.EndCurrentEdit();
 			}
 			nudValue.Hide();
 			Invalidate();
@@ -63,6 +89,9 @@ namespace OrderJobUI
 				nudValue.Bounds = rcBounds;
 				nudValue.Show();
 				nudValue.Focus();
+				// Typing replaces the value instead of going in front of it.
+				nudValue.Select(0, nudValue.Text.Length);
+				bChanged = false;
 				bEditing = true;
 			}
 			else
