@@ -137,9 +137,9 @@ namespace Tests
 		[Fact]
 		public void ZipOrdersArchiveZipsFilesAndArchives()
 		{
-			int iJobID, iNoJobID;
+			int iJobID;
 			int iOrderID = CreateOrder(3, DateTime.Now, "eagle", out iJobID);
-			int iEmptyID = CreateOrder(3, DateTime.Now, null, out iNoJobID);
+			int iEmptyID = CreateOrder(3, DateTime.Now, null, out _);
 			new Scheduler().ZipOrders((int)Common.ArchiveMode.ARCHIVE, iOrderID + "," + iEmptyID, sRoot);
 
 			List<string> lstEntries = ZipEntries(Path.Combine(sRoot, "Archived/" + iOrderID + ".Zip"));
@@ -167,9 +167,9 @@ namespace Tests
 			Scheduler objScheduler = new Scheduler();
 			Assert.Equal(-2, objScheduler.ManauallyPurging_Events_Orders("5", "1", new DateTime(1900, 1, 1)));
 
-			int iJobID, iNoJobID;
+			int iJobID;
 			int iOrderID = CreateOrder(5, new DateTime(1950, 1, 1), "eagle", out iJobID);
-			int iKeptID = CreateOrder(3, new DateTime(1950, 1, 1), null, out iNoJobID);
+			int iKeptID = CreateOrder(3, new DateTime(1950, 1, 1), null, out _);
 			long lEventID = Convert.ToInt64(Sql(false, "INSERT INTO Events (EventType, StartTime) VALUES ('S', '1950-01-01'); SELECT LAST_INSERT_ID()"));
 
 			Assert.Equal(0, objScheduler.ManauallyPurging_Events_Orders("5", "1", new DateTime(1951, 1, 1)));

@@ -83,6 +83,12 @@ END//
 
 -- ---------------------------------------------------------------- Scheduler
 
+-- The name a job's design file is uploaded under (AddDesign): the job's id and the file's own
+-- extension, while Jobs.DesignFileName keeps the name the user chose.
+DROP FUNCTION IF EXISTS JobDesignFile//
+CREATE FUNCTION JobDesignFile(iJobID INT, sDesignFileName VARCHAR(255)) RETURNS VARCHAR(255) DETERMINISTIC
+  RETURN CONCAT(iJobID, SUBSTRING(sDesignFileName, CHAR_LENGTH(sDesignFileName) - LOCATE('.', REVERSE(sDesignFileName)) + 1))//
+
 -- Deletes the orders (with line items, sizes, jobs) older than dtBefore whose status is in the
 -- CSV sStatusList, and the events older than dtBefore whose type (EventTypes ids) is in
 -- sEventTypeList; the jobs' files are left in PurgedFiles. Used by the two purge procedures.
@@ -96,7 +102,7 @@ BEGIN
      WHERE IFNULL(o.OrderDate, o.CreatedOn) < dtBefore AND FIND_IN_SET(o.StatusID, sStatusList);
 
   INSERT INTO PurgedFiles (DesignFileName, DesignImageName, GarmentImageName)
-    SELECT CONCAT(j.JobID, SUBSTRING(j.DesignFileName, CHAR_LENGTH(j.DesignFileName) - LOCATE('.', REVERSE(j.DesignFileName)) + 1)), j.DesignImageName, j.GarmentImageName
+    SELECT JobDesignFile(j.JobID, j.DesignFileName), j.DesignImageName, j.GarmentImageName
       FROM tmpPurgeOrders t
       JOIN OrderLineItem li ON li.OrderID = t.OrderID
       JOIN Jobs j ON j.OrderLineItemID = li.OrderLineItemID;
@@ -176,14 +182,11 @@ BEGIN
      AND o.StatusID IN (SELECT os.StatusID FROM OrderStatus os WHERE os.IsPurgeable = 1);
 END//
 
--- The files of every job of the orders in the CSV IDS. A design file is uploaded under its job's
--- id and its own extension (AddDesign), while Jobs.DesignFileName keeps the name the user chose;
--- PurgedFiles takes the uploaded name the same way.
+-- The files of every job of the orders in the CSV IDS.
 DROP PROCEDURE IF EXISTS ZipOrders//
 CREATE PROCEDURE ZipOrders(IN IDS TEXT)
 BEGIN
-  SELECT li.OrderID, CONCAT(j.JobID, SUBSTRING(j.DesignFileName, CHAR_LENGTH(j.DesignFileName) - LOCATE('.', REVERSE(j.DesignFileName)) + 1)) AS DesignFileName,
-         j.DesignImageName, j.GarmentImageName
+  SELECT li.OrderID, JobDesignFile(j.JobID, j.DesignFileName) AS DesignFileName, j.DesignImageName, j.GarmentImageName
     FROM OrderLineItem li JOIN Jobs j ON j.OrderLineItemID = li.OrderLineItemID
    WHERE FIND_IN_SET(li.OrderID, IDS)
    ORDER BY li.OrderID, j.JobID;
@@ -203,7 +206,7 @@ BEGIN
     SELECT o.OrderID, o.StatusID, CONCAT('Archived/', o.OrderID, '.Zip') FROM Orders o
      WHERE FIND_IN_SET(o.OrderID, IDS) AND o.StatusID <> 6;
   INSERT INTO PurgedFiles (DesignFileName, DesignImageName, GarmentImageName)
-    SELECT CONCAT(j.JobID, SUBSTRING(j.DesignFileName, CHAR_LENGTH(j.DesignFileName) - LOCATE('.', REVERSE(j.DesignFileName)) + 1)), j.DesignImageName, j.GarmentImageName
+    SELECT JobDesignFile(j.JobID, j.DesignFileName), j.DesignImageName, j.GarmentImageName
       FROM Orders o
       JOIN OrderLineItem li ON li.OrderID = o.OrderID
       JOIN Jobs j ON j.OrderLineItemID = li.OrderLineItemID
