@@ -94,6 +94,15 @@ namespace Tests
 		{
 			Assert.Equal("TWAVfAzmPVgYF0KnJnbEhg==", Cryptography.Encrypt("admin"));
 			Assert.Equal("admin", Cryptography.Decrypt(Cryptography.Encrypt("admin")));
+
+			// A file encrypted over a longer earlier output
+			Directory.CreateDirectory(sRoot);
+			string sIn = Path.Combine(sRoot, "in.txt"), sOut = Path.Combine(sRoot, "out.bin");
+			File.WriteAllText(sIn, new string('x', 100));
+			Cryptography.Encrypt(sIn, sOut, "pw");
+			File.WriteAllText(sIn, "short");
+			Cryptography.Encrypt(sIn, sOut, "pw");
+			Assert.Equal("short", System.Text.Encoding.ASCII.GetString(Cryptography.Decrypt(File.ReadAllBytes(sOut), "pw")));
 		}
 
 		[Fact]
@@ -113,7 +122,8 @@ namespace Tests
 		[Fact]
 		public void UserPrivileges()
 		{
-			int iUserID = Convert.ToInt32(Sql(false, "INSERT INTO Users (LoginName) VALUES (@p0); SELECT LAST_INSERT_ID()", "CT" + Guid.NewGuid().ToString("N")));
+			// An id past 32767, as a long-used database has
+			int iUserID = Convert.ToInt32(Sql(false, "INSERT INTO Users (UserID, LoginName) SELECT GREATEST(MAX(UserID) + 1, 40000), @p0 FROM Users; SELECT MAX(UserID) FROM Users", "CT" + Guid.NewGuid().ToString("N")));
 			try
 			{
 				Sql(false, "INSERT INTO UserPrivileges (UserID, PrivilegeID) VALUES (@p0, 12), (@p0, 7), (@p0, 14)", iUserID);

@@ -55,7 +55,7 @@ namespace Tests
 			drJob.JobStatusID = 1;
 			drJob.LocationName = "Chest";
 			drJob.GarmentImageName = "polo.png";
-			drJob.DesignFileName = "logo.ofm";
+			drJob.DesignFileName = "logo & co.ofm";
 			drJob.CreatedBy = 1;
 			drJob.CreatedOn = DateTime.Now;
 			drJob.DeltaServerTransferred = false;
@@ -91,6 +91,15 @@ namespace Tests
 			Assert.Equal(1L, Scalar("SELECT COUNT(*) FROM OrderLineItem WHERE OrderID = @V", drItem.OrderID));
 			DataRow[] drPending = objQueue.GetOrderStatusCountForSearch(1, "OrderCode = '" + sCode + "'").Select("Status = 1");
 			Assert.Equal(1L, Convert.ToInt64(drPending[0]["OrderCount"]));
+
+			// The order exported as XML, its design file name holding an ampersand
+			string sDir = Path.Combine(Path.GetTempPath(), sCode);
+			Directory.CreateDirectory(Path.Combine(sDir, "ExportOrders"));
+			objQueue.CreateXmlFile(drItem.OrderID.ToString(), 1, sDir);
+			System.Xml.XmlDocument xmlOrder = new System.Xml.XmlDocument();
+			xmlOrder.Load(Path.Combine(sDir, "ExportOrders/" + drItem.OrderID + ".xml"));
+			Assert.Equal("logo & co.ofm", xmlOrder.SelectSingleNode("//job/@designfilename").Value);
+			Directory.Delete(sDir, true);
 		}
 
 		[Fact]

@@ -133,6 +133,7 @@ namespace CommonComponents
                 if (resourceEnumerator.Key.ToString().ToUpper().StartsWith("MSG"))
                     hashTable[resourceEnumerator.Key] = resourceEnumerator.Value;
             }
+            resourceReader.Close();
             return hashTable;
 
         }
@@ -201,6 +202,7 @@ namespace CommonComponents
                 if (resourceEnumerator.Key.ToString().ToUpper().StartsWith("MSG"))
                     hashTable[resourceEnumerator.Key] = resourceEnumerator.Value;
             }
+            resourceReader.Close();
             return hashTable;
 
         }
@@ -370,7 +372,7 @@ namespace CommonComponents
             Database objDB = DatabaseFactory.CreateDatabase();
             string sSPName = "GetActionRights";
             DBCommandWrapper objCmdWrapper = objDB.GetStoredProcCommandWrapper(sSPName);
-            objCmdWrapper.AddInParameter("@UserID", DbType.Int16, iUserID);
+            objCmdWrapper.AddInParameter("@UserID", DbType.Int32, iUserID);
             objCmdWrapper.AddInParameter("@ModuleID", DbType.Int16, iModule);
             string sEncryptPrivileges = objDB.ExecuteScalar(objCmdWrapper).ToString();
             arrPrivilege = sEncryptPrivileges.Split(',');
@@ -401,7 +403,9 @@ namespace CommonComponents
             try
             {
                 //Check the Director Presence by test Connection.
-                objDB.GetConnection().Open();
+                IDbConnection objConnection = objDB.GetConnection();
+                objConnection.Open();
+                objConnection.Close();
             }
             catch (Exception Er)
             {
@@ -582,11 +586,11 @@ namespace CommonComponents
             try
             {
                 string[] sSplittedDate = Date.Split('/');
-                string[] sSplittedTime = sSplittedDate[2].Split(' ')[1].Split(':');
                 if (sSplittedDate.Length != 3)
                 {
                     throw new Exception("Not a Valid date Fotmat");
                 }
+                string[] sSplittedTime = sSplittedDate[2].Split(' ')[1].Split(':');
 
                 objDateTime = new DateTime(Convert.ToInt32(sSplittedDate[2].Split(' ')[0].Trim()),
                     Convert.ToInt32(sSplittedDate[0].Trim()),

@@ -81,7 +81,7 @@ namespace CommonComponents
             FileStream fsCrypt = new FileStream(fileIn, FileMode.Open,
                   FileAccess.Read);
             FileStream fsOut = new FileStream(fileOut,
-                     FileMode.OpenOrCreate, FileAccess.Write);
+                     FileMode.Create, FileAccess.Write);
 
             // Turn the password into Key and IV
             PasswordDeriveBytes pdb = new PasswordDeriveBytes(Password,

@@ -38,14 +38,11 @@ namespace CommonComponents
             dbCommand.AddInParameter("@days", DbType.Int32, days);
             dbCommand.AddOutParameter("@iErrorStatus", DbType.Int32, 4);
 
-            // The output parameter is only read after ExecuteReader; the reader it returns is
-            // never closed, so the value depends on the provider filling it by this point.
-            database.ExecuteReader(dbCommand);
+            // The reader is closed first: the output parameter is filled only then.
+            database.ExecuteReader(dbCommand).Close();
 
             object objRetStatus = null;
             objRetStatus = dbCommand.GetParameterValue("@iErrorStatus");
-            // Convert.ToInt32 turns a null output into 0, which callers cannot tell apart from
-            // success.
             iRetStatus = Convert.ToInt32(objRetStatus);
             return iRetStatus;
         }
@@ -328,7 +325,7 @@ namespace CommonComponents
                 objCommand.AddInParameter("@EventTypes", DbType.String, sEids);
                 objCommand.AddOutParameter("@iErrorStatus", DbType.Int32, 4);
 
-                database.ExecuteReader(objCommand);
+                database.ExecuteReader(objCommand).Close();
 
                 object objRetStatus = null;
                 objRetStatus = objCommand.GetParameterValue("@iErrorStatus");

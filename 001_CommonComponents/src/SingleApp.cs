@@ -12,7 +12,7 @@ namespace CommonComponents
         private Mutex m_Mutex;
         [DllImport("USER32.DLL",EntryPoint = "BroadcastSystemMessageA", ExactSpelling=true, CharSet=CharSet.Unicode, SetLastError=true, CallingConvention =CallingConvention.StdCall)]
         public static extern int BroadcastSystemMessage (int dwFlags,ref int pdwRecipients,int uiMessage, int wParam, int lParam);
-        [DllImport("USER32.DLL",EntryPoint = "RegisterWindowMessageA", ExactSpelling=true, CharSet=CharSet.Unicode, SetLastError=true, CallingConvention =CallingConvention.StdCall)]
+        [DllImport("USER32.DLL",EntryPoint = "RegisterWindowMessageA", ExactSpelling=true, CharSet=CharSet.Ansi, SetLastError=true, CallingConvention =CallingConvention.StdCall)]
         public static extern int RegisterWindowMessage(string pString);
         // Flags. We need 2 flags,since the IgnoreCurrentTask flag only applies to Send,not Post
         public const Byte BSF_IGNORECURRENTTASK=0x0002;

@@ -46,7 +46,7 @@ namespace QueueMgmt
 
             cmdWrapper.AddInParameter("@TypeID", DbType.Int32, iGarmentType);
             cmdWrapper.AddOutParameter("@ErrorStatus", DbType.Int32, 1);
-            db.ExecuteReader(cmdWrapper);
+            db.ExecuteReader(cmdWrapper).Close();
             iStatus = Convert.ToInt32(cmdWrapper.GetParameterValue("@ErrorStatus"));
 
             return iStatus;
@@ -118,7 +118,7 @@ namespace QueueMgmt
             cmdWrapper.AddInParameter("@GarmentTypeID", DbType.Int32, iGarmentTypeID);
             cmdWrapper.AddInParameter("@GarmentViewID", DbType.Int32, iGarmentViewID);
 
-            db.ExecuteReader(cmdWrapper);
+            db.ExecuteReader(cmdWrapper).Close();
         }
         
 
@@ -228,6 +228,14 @@ namespace QueueMgmt
                         if (dr["Updated"].ToString() == "1")
                         {
                             HttpPostedFile myFile = (HttpPostedFile)htblImages[dr["GarmentViewID"].ToString()];
+                            // Only an image is stored under the web site
+                            if (Array.IndexOf(new string[] { ".png", ".gif", ".jpg", ".jpeg", ".bmp" }, Path.GetExtension(myFile.FileName).ToLower()) < 0)
+                            {
+                                objTrans.Rollback();
+                                conn.Close();
+                                conn = null;
+                                return sStatus;
+                            }
                             if (!Directory.Exists(sImgLocation + "\\" + iGarTypeId.ToString()))
                             {
                                 Directory.CreateDirectory(sImgLocation + "\\" + iGarTypeId.ToString());
@@ -245,7 +253,7 @@ namespace QueueMgmt
                         cmdWrapper.AddInParameter("@ViewID", DbType.Int32, dr["GarmentViewID"].ToString());
                         cmdWrapper.AddOutParameter("@MappingID", DbType.Int32, 10);
                         cmdWrapper.AddOutParameter("@FileName", DbType.String, 100);
-                        db.ExecuteNonQuery(cmdWrapper);
+                        db.ExecuteNonQuery(cmdWrapper, objTrans);
                         int iMappingId = 0;
                         iMappingId = Convert.ToInt32(cmdWrapper.GetParameterValue("@MappingID").ToString());
                         string sFileName = cmdWrapper.GetParameterValue("@FileName").ToString();
@@ -275,6 +283,7 @@ namespace QueueMgmt
                 }
                 ExceptionManager.HandleError(exp, "Garment Mgmt", "Save Garment Type", false);
             }
+            conn.Close();
             return sStatus;
             
         }

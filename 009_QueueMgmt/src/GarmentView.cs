@@ -61,9 +61,9 @@ namespace QueueMgmt
             dbCmd.AddInParameter("@ViewID", DbType.Int32, iViewID);
             dbCmd.AddOutParameter("@ErrorStatus", DbType.Int16, 4);
 
-            db.ExecuteReader(dbCmd);
-            // The output value is read only after the command has run, and it is returned as is,
-            // so callers must interpret the status code themselves.
+            // The reader is closed first: the output value is filled only then. It is returned as
+            // is, so callers must interpret the status code themselves.
+            db.ExecuteReader(dbCmd).Close();
             int iErrorValue = Convert.ToInt32(dbCmd.GetParameterValue("@ErrorStatus").ToString());
             return iErrorValue;
         }

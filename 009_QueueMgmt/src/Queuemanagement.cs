@@ -117,7 +117,7 @@ namespace QueueMgmt
 					if(order.IsZipCodeNull()==false)
 						strZipCode = order.ZipCode.Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;").Replace("\"", "&quot;").Replace("'", "&apos;");
 					if(order.IsBarCodeNull()==false)
-						strBarCode = order.BarCode;
+						strBarCode = order.BarCode.Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;").Replace("\"", "&quot;").Replace("'", "&apos;");
 					if(order.IsCreatedByNull()==false)
 						strCreatedBy =order.CreatedBy.ToString();
 					if(order.IsCreatedOnNull()==false)
@@ -150,7 +150,7 @@ namespace QueueMgmt
 						strPhone = order.Phone.Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;").Replace("\"", "&quot;").Replace("'", "&apos;");
 
 					//  Order XML String
-					strOrder1 ="<?xml version=\"1.0\" encoding=\"utf-8\" ?><order orderid=\"" + order.OrderID +"\" barcode=\""+strBarCode+"\" orderdate=\""+strOrderDate+"\" expectedduedate=\""+strExpectedDueDate+"\" origin=\""+order.Origin+"\" ordercode=\""+strOrderCode +"\" priorityid=\""+order.PriorityID+"\" statusid=\""+order.StatusID+"\" createdon=\""+strCreatedOn+"\" createdby=\""+strCreatedBy+"\" modifiedon=\""+strModifiedOn+"\" modifiedby=\""+strModifiedBy+"\">";
+					strOrder1 ="<?xml version=\"1.0\" encoding=\"utf-8\" ?><order orderid=\"" + order.OrderID +"\" barcode=\""+strBarCode+"\" orderdate=\""+strOrderDate+"\" expectedduedate=\""+strExpectedDueDate+"\" origin=\""+order.Origin.Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;").Replace("\"", "&quot;").Replace("'", "&apos;")+"\" ordercode=\""+strOrderCode +"\" priorityid=\""+order.PriorityID+"\" statusid=\""+order.StatusID+"\" createdon=\""+strCreatedOn+"\" createdby=\""+strCreatedBy+"\" modifiedon=\""+strModifiedOn+"\" modifiedby=\""+strModifiedBy+"\">";
 
 					strOrder1 +="<customer firstname=\""+strFirstName+"\" lastname=\""+strLastName+"\""; 
 					strOrder1 +=" address1=\""+strAddress+"\" address2=\""+strAddress1+"\" city=\""+strCity+"\"";
@@ -196,19 +196,19 @@ namespace QueueMgmt
 						{
 							strJobBarCode = strCompletionDate = strJobCreatedBy = strDesignColors = strDesignFileName = strDesignHeight = strDesignImageName = strDesignWidth = strExpectedQuantity = strGarmentImageName = strGarmentTypeViewMappingID = strImportDate = strJobStatusID = strLocationName = strJobModifiedBy = strJobModifiedOn = strOrderHelpDocument = strOrigin = strPlantID = strServiceID = strSewnQuantity = strStitchCount = "";
 							if(drJob.IsBarCodeNull()==false)
-								strJobBarCode = drJob.BarCode;
+								strJobBarCode = drJob.BarCode.Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;").Replace("\"", "&quot;").Replace("'", "&apos;");
 							if(drJob.IsCompletionDateNull()==false)
 								strCompletionDate=drJob.CompletionDate.ToString();
 							if(drJob.IsCreatedByNull()==false)
 								strJobCreatedBy =drJob.CreatedBy.ToString();
 							if(drJob.IsDesignColorsNull()==false)
-								strDesignColors = drJob.DesignColors;
+								strDesignColors = drJob.DesignColors.Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;").Replace("\"", "&quot;").Replace("'", "&apos;");
 							if(drJob.IsDesignFileNameNull()==false)
-								strDesignFileName = drJob.DesignFileName;
+								strDesignFileName = drJob.DesignFileName.Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;").Replace("\"", "&quot;").Replace("'", "&apos;");
 							if(drJob.IsDesignHeightNull()==false)
 								strDesignHeight = drJob.DesignHeight.ToString();
 							if(drJob.IsDesignImageNameNull()==false)
-								strDesignImageName = drJob.DesignImageName;
+								strDesignImageName = drJob.DesignImageName.Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;").Replace("\"", "&quot;").Replace("'", "&apos;");
 							if(drJob.IsDesignWidthNull()==false)
 								strDesignWidth = drJob.DesignWidth.ToString();
 							if(drJob.IsExpectedQuantityNull()==false)
@@ -230,7 +230,7 @@ namespace QueueMgmt
 							if(drJob.IsOrderHelpDocumentNull()==false)
 								strOrderHelpDocument = drJob.OrderHelpDocument.Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;").Replace("\"", "&quot;").Replace("'", "&apos;");
 							if(drJob.IsOriginNull()==false)
-								strOrigin = drJob.Origin;
+								strOrigin = drJob.Origin.Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;").Replace("\"", "&quot;").Replace("'", "&apos;");
 							if(drJob.IsPlantIDNull()==false)
 								strPlantID = drJob.PlantID.ToString();
 							if(drJob.IsServiceIDNull()==false)
@@ -403,7 +403,7 @@ namespace QueueMgmt
 			Database db = DatabaseFactory.CreateDatabase();
 			string spName="GetJobsForLineItem";
 			DBCommandWrapper dbCmd = db.GetStoredProcCommandWrapper(spName);
-			dbCmd.AddInParameter("@OrderLineItemID", DbType.Int16, iLineItem);
+			dbCmd.AddInParameter("@OrderLineItemID", DbType.Int32, iLineItem);
 			OrderJobDS dsOrder=new OrderJobDS();
 			db.LoadDataSet(dbCmd,dsOrder,"OrderLineItem"); 
 			return dsOrder;
@@ -413,7 +413,7 @@ namespace QueueMgmt
 			Database db = DatabaseFactory.CreateDatabase();
 			string spName="GetJobsForLineItem";
 			DBCommandWrapper dbCmd = db.GetStoredProcCommandWrapper(spName);
-			dbCmd.AddInParameter("@OrderLineItemID", DbType.Int16, iLineItem);
+			dbCmd.AddInParameter("@OrderLineItemID", DbType.Int32, iLineItem);
 			db.LoadDataSet(dbCmd,dsOrder,"OrderLineItem"); 
 			return dsOrder;
 		}
@@ -425,7 +425,7 @@ namespace QueueMgmt
 			Database db = DatabaseFactory.CreateDatabase();
 			string spName="GetSizeQuantityByLineItem";
 			DBCommandWrapper dbCmd = db.GetStoredProcCommandWrapper(spName);
-			dbCmd.AddInParameter("@LineItem", DbType.Int16, iLineItem);
+			dbCmd.AddInParameter("@LineItem", DbType.Int32, iLineItem);
 		
 			OrderJobDS dsOrderLineItem=new OrderJobDS();
 			db.LoadDataSet(dbCmd,dsOrderLineItem,"OrderLintItemSizeQty"); 
@@ -436,7 +436,7 @@ namespace QueueMgmt
 			Database db = DatabaseFactory.CreateDatabase();
 			string spName="GetSizeQuantityByLineItem";
 			DBCommandWrapper dbCmd = db.GetStoredProcCommandWrapper(spName);
-			dbCmd.AddInParameter("@LineItem", DbType.Int16, iLineItem);
+			dbCmd.AddInParameter("@LineItem", DbType.Int32, iLineItem);
 		
 			dsOrder.OrderLintItemSizeQty.Clear();
 			db.LoadDataSet(dbCmd,dsOrder,"OrderLintItemSizeQty"); 
@@ -500,7 +500,7 @@ namespace QueueMgmt
 			Database db = DatabaseFactory.CreateDatabase();
 			string spName="GetJobsForLineItem";
 			DBCommandWrapper dbCmd = db.GetStoredProcCommandWrapper(spName);
-			dbCmd.AddInParameter("@OrderLineItemID", DbType.Int16, iLineItem);
+			dbCmd.AddInParameter("@OrderLineItemID", DbType.Int32, iLineItem);
 			db.LoadDataSet(dbCmd,dsOrder,"JobsForLineItem"); 
 			
 			spName="GetJob";
@@ -553,7 +553,7 @@ namespace QueueMgmt
 			Database db = DatabaseFactory.CreateDatabase();
 			string spName="GetActionRights";
 			DBCommandWrapper dbCmd = db.GetStoredProcCommandWrapper(spName);
-			dbCmd.AddInParameter("@UserID", DbType.Int16, iUserID);
+			dbCmd.AddInParameter("@UserID", DbType.Int32, iUserID);
 			dbCmd.AddInParameter("@ModuleID", DbType.Int16, iModule);
 			string[] sPrivileges = db.ExecuteScalar(dbCmd).ToString().Split(',');
 			return sPrivileges;
@@ -673,7 +673,7 @@ namespace QueueMgmt
                     dbCmd.AddInParameter("@Email", DbType.String, Email);
                 else
                     dbCmd.AddInParameter("@Email", DbType.String, null);
-                dbCmd.AddInParameter("@CreatedBy", DbType.Int16, CreatedBy);
+                dbCmd.AddInParameter("@CreatedBy", DbType.Int32, CreatedBy);
                 dbCmd.AddInParameter("@IsNew", DbType.Int16, iNew);
 
                 dbCmd.AddOutParameter("@OrderID",DbType.Int32,50);
@@ -744,7 +744,7 @@ namespace QueueMgmt
                     dbCmd.AddInParameter("@Email", DbType.String, null);
 
 
-                dbCmd.AddInParameter("@ModifiedBy", DbType.Int16, ModifiedBy);
+                dbCmd.AddInParameter("@ModifiedBy", DbType.Int32, ModifiedBy);
 
                 dbCmd.AddOutParameter("@ErrMsg",DbType.String,50);
   
@@ -961,7 +961,7 @@ namespace QueueMgmt
                 dbCmd.AddInParameter("@DesignHeight", DbType.Double, DesignHeight);
                 dbCmd.AddInParameter("@DesignColors", DbType.String, DesignColors);
                 dbCmd.AddInParameter("@DeltaServerTransferred", DbType.Boolean, DeltaServerTransferred);
-                dbCmd.AddInParameter("@CreatedBy", DbType.Int16, CreatedBy);
+                dbCmd.AddInParameter("@CreatedBy", DbType.Int32, CreatedBy);
 
                 dbCmd.AddOutParameter("@ErrMsg", DbType.Int32, 50);
                 if (oTrans != null)
@@ -1027,7 +1027,7 @@ namespace QueueMgmt
 
                 dbCmd.AddInParameter("@LocationName", DbType.String, LocationName);
 
-                dbCmd.AddInParameter("@ModifiedBy", DbType.Int16, ModifiedBy);
+                dbCmd.AddInParameter("@ModifiedBy", DbType.Int32, ModifiedBy);
                 dbCmd.AddOutParameter("@ErrMsg", DbType.Int32, 50);
 
                 db.ExecuteNonQuery(dbCmd);
@@ -1220,6 +1220,8 @@ namespace QueueMgmt
                 for (icount = 0; icount < sImagePath.GetLength(0); icount++)
                 {
 
+                    if (GraphicsBitmap != null)
+                        GraphicsBitmap.Dispose();
                     GraphicsBitmap = null;
                     GraphicsBitmap = new System.Drawing.Bitmap(sImagePath[icount, 0].Replace('\\', System.IO.Path.DirectorySeparatorChar));
 

@@ -732,15 +732,15 @@ namespace SecurityUI
 		private bool Validation()
 		{
 			string strMessage = "";
-			if(txtFirstName.Text=="")
+			if(txtFirstName.Text.Trim()=="")
 			{
 				strMessage = CommonComponents.Common.GetMessageValue(htMessages,"msgblkFname")+ "\n";
 			}
-			if(txtLastName.Text=="")
+			if(txtLastName.Text.Trim()=="")
 			{
 				strMessage = strMessage + CommonComponents.Common.GetMessageValue(htMessages,"msgblkLname")+ "\n";
 			}
-			if(txtPassword.Text=="")
+			if(txtPassword.Text.Trim()=="")
 			{
 				strMessage = strMessage + CommonComponents.Common.GetMessageValue(htMessages,"msgblkPassword")+ "\n";
 			}
@@ -758,7 +758,7 @@ namespace SecurityUI
 					strMessage = strMessage + CommonComponents.Common.GetMessageValue(htMessages,"msgMustBeSame") + "\n";
 				}
 			}
-			if(txtLoginName.Text=="")
+			if(txtLoginName.Text.Trim()=="")
 			{
 				strMessage = strMessage + CommonComponents.Common.GetMessageValue(htMessages,"msgblkLoginName") + "\n";
 			}

@@ -22,7 +22,7 @@ END//
 
 -- CSV of the user's privileges inside one module; '' when none.
 DROP PROCEDURE IF EXISTS GetActionRights//
-CREATE PROCEDURE GetActionRights(IN UserID SMALLINT, IN ModuleID SMALLINT)
+CREATE PROCEDURE GetActionRights(IN UserID INT, IN ModuleID SMALLINT)
 BEGIN
   SELECT IFNULL(GROUP_CONCAT(up.PrivilegeID ORDER BY up.PrivilegeID), '')
     FROM UserPrivileges up

@@ -43,8 +43,8 @@ short GetUserDefaultLangID(void)
 	return 0x0409;
 }
 
-/* The string comes as UTF-16 (the caller marshals with CharSet.Unicode). */
-int RegisterWindowMessageA(const unsigned short *pString)
+/* The string comes as ANSI (the caller marshals with CharSet.Ansi). */
+int RegisterWindowMessageA(const unsigned char *pString)
 {
 	unsigned int iHash = 2166136261u;
 	if (pString == NULL) return 0;
