@@ -202,9 +202,15 @@ namespace Tests
 		[Fact]
 		public void NewOrderIsSavedWithItsFilesAndTheSameCodeAgainIsRefused()
 		{
-			Assert.Equal(Msg("msgOrderCreated"), NewOrder());
+			// Save & Next pressed once more after going back to the order tab and clearing the email
+			Assert.Equal(Msg("msgOrderCreated"), NewOrder(() => new AddDesign("New Order", 0, 1).ShowDialog(), true, frm =>
+			{
+				FillOrder(frm, DateTime.Today.AddDays(5), "ann@example.com");
+				((TabControl)Find(frm, "tbOrderJob")).SelectedIndex = 0;
+			}));
 
 			Assert.Equal("Leeds", Scalar("SELECT City FROM Orders WHERE OrderCode = @V", sCode));
+			Assert.Equal("", Scalar("SELECT IFNULL(Email, '') FROM Orders WHERE OrderCode = @V", sCode));
 			Assert.Equal("M10L5", LineItemScalar("SELECT GROUP_CONCAT(SizeName, Quantity ORDER BY SizeName DESC SEPARATOR '') FROM OrderLineItemSizeQty q JOIN OrderLineItem l ON l.OrderLineItemID = q.OrderLineItemID"));
 			Assert.Equal(15, Convert.ToInt32(LineItemScalar("SELECT j.ExpectedQuantity FROM Jobs j JOIN OrderLineItem l ON l.OrderLineItemID = j.OrderLineItemID")));
 			AssertFiles();

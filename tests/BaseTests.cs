@@ -62,6 +62,8 @@ namespace Tests
 			FileManager.FileManager.RenameDirectory(TempPath("old"), TempPath("new"));
 			Assert.False(FileManager.FileManager.DirectoryExists(TempPath("old")));
 			Assert.True(FileManager.FileManager.FileExists(TempPath("new/f.txt")));
+			FileManager.FileManager.RenameFile(TempPath("new/f.txt"), TempPath("new/g.txt"));
+			Assert.True(FileManager.FileManager.FileExists(TempPath("new/g.txt")));
 		}
 
 		[Fact]
@@ -70,6 +72,8 @@ namespace Tests
 			Directory.CreateDirectory(TempPath("src/a/b"));
 			File.WriteAllBytes(TempPath("src/top.bin"), new byte[524288]);
 			File.WriteAllBytes(TempPath("src/a/b/deep.bin"), new byte[1048576]);
+			// into a folder that is already there
+			Directory.CreateDirectory(TempPath("dst"));
 			FileManager.FileManager.CopyDirectory(TempPath("src"), TempPath("dst"));
 			Assert.True(File.Exists(TempPath("dst/top.bin")));
 			Assert.True(File.Exists(TempPath("dst/a/b/deep.bin")));
@@ -116,6 +120,8 @@ namespace Tests
 				Color objPixel = objThumb.GetPixel(55, 74); // the GIF palette has no pure red
 				Assert.True(objPixel.R > 240 && objPixel.G < 16 && objPixel.B < 16, objPixel.ToString());
 			}
+			// A missing source gives its own error
+			Assert.Throws<FileNotFoundException>(() => new ThumbGenerator().CreateThumbNail(sTemp, sTemp, "none." + sExt, "tn.png", ImageFormat.Png));
 		}
 
 		// 007 LocalizationD

@@ -150,7 +150,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void BRANELORSettingsFromPathKeepPasswordEncrypted()
+		public void BRANELORSettingsFromPathDecryptPassword()
 		{
 			string sRoot = Path.Combine(Path.GetTempPath(), Unique("ixbl"));
 			Directory.CreateDirectory(Path.Combine(sRoot, "ConfigurationFiles"));
@@ -163,7 +163,7 @@ namespace Tests
 			DataTable dtSettings = new BRANELORSettings().RetreiveSettings(sRoot);
 			Directory.Delete(sRoot, true);
 			Assert.Equal("http://branelor/", dtSettings.Rows[0]["MCSURL"]);
-			Assert.Equal(sPassword, dtSettings.Rows[0]["Password"]);
+			Assert.Equal("secret", dtSettings.Rows[0]["Password"]);
 		}
 	}
 }

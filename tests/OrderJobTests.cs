@@ -74,6 +74,7 @@ namespace Tests
 			Assert.Equal("Cap", ((Label)Find(frm, "lblGarment")).Text);
 			Assert.Equal(iJobID, Convert.ToInt32(((DataGrid)Find(frm, "dgJob"))[0, 0]));
 			ToolBar tbMain = (ToolBar)Find(frm, "toolBar1");
+			Assert.True(tbMain.Buttons[3].Visible);
 			frm.GetType().GetMethod("toolBar1_ButtonClick", BindingFlags.NonPublic | BindingFlags.Instance)
 				.Invoke(frm, new object[] { tbMain, new ToolBarButtonClickEventArgs(tbMain.Buttons[2]) });
 		}

@@ -136,7 +136,7 @@ namespace BusinessLayer
 					if ( node.LocalName.ToUpper() == "PASSWORD")
 					{
 						if(node.InnerText.Trim()!="")
-							dr["Password"] = node.InnerText;
+							dr["Password"] = Cryptography.Decrypt(node.InnerText);
 						else
 							dr["Password"] ="";
 					}

@@ -40,7 +40,7 @@ namespace BusinessLayer
 			dbCommand.AddInParameter("@PlantName", DbType.String,PlantsDR.PlantName);
 			dbCommand.AddInParameter("@Address", DbType.String,PlantsDR.Address);
 			// The reader is executed only for its side effect, and its result is not used.
-			db.ExecuteReader(dbCommand);
+			db.ExecuteReader(dbCommand).Close();
 			// Always returns 0; failures surface only as exceptions.
 			return 0;
 		}

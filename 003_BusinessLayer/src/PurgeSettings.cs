@@ -110,6 +110,10 @@ namespace BusinessLayer
 					dataTransaction.Rollback();
 				ExceptionManager.HandleError(Ex,"IXSANIXSettings","Purge Settings-saveSettings()",true);
 			}
+			finally
+			{
+				objConnection.Close();
+			}
 			// Reached after a commit as well as after a handled exception, so both return this
 			// same value.
 			return Convert.ToInt16(CommonComponents.Constants.Messages.UnHandedSaveDataFailure);

@@ -35,9 +35,9 @@ namespace BusinessLayer
             // The status is declared as Int16 with size 4 and is widened to int for the caller.
             dbCommand.AddOutParameter("@Errorstatus", System.Data.DbType.Int16, 4);
 
-            // The output status is read only after this call has run the procedure. Any rows it
-            // returns are not used.
-            myDatabase.ExecuteReader(dbCommand);
+            // The output status is read only after the reader is closed: it is filled only then.
+            // Any rows it returns are not used.
+            myDatabase.ExecuteReader(dbCommand).Close();
             object outobj = null;
             outobj = dbCommand.GetParameterValue("@Errorstatus");
             // If the procedure leaves the status as DBNull, Convert.ToInt32 throws instead of
@@ -68,7 +68,7 @@ namespace BusinessLayer
 
             dbCommand.AddOutParameter("@Errorstatus", System.Data.DbType.Int16, 4);
 
-            myDatabase.ExecuteReader(dbCommand);
+            myDatabase.ExecuteReader(dbCommand).Close();
             object outobj = null;
             outobj = dbCommand.GetParameterValue("@Errorstatus");
             int iErrorstatus = System.Convert.ToInt32(outobj);
@@ -91,7 +91,7 @@ namespace BusinessLayer
             // read below must use the same name.
             dbCommand.AddOutParameter("@intErrorstatus", System.Data.DbType.Int16, 4);
 
-            myDatabase.ExecuteReader(dbCommand);
+            myDatabase.ExecuteReader(dbCommand).Close();
             object outobj = null;
             outobj = dbCommand.GetParameterValue("@intErrorstatus");
             int iErrorstatus = System.Convert.ToInt32(outobj);

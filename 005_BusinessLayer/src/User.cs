@@ -185,12 +185,12 @@ namespace BusinessLayer
             //send parameters to the function from the variable that holds them
             myCommand.AddOutParameter("@ErrorStatus", DbType.Int16, 4);
 
-            //execute stored procedure
-            myDB.ExecuteReader(myCommand);
+            //execute stored procedure; the output is filled once the reader is closed
+            myDB.ExecuteReader(myCommand).Close();
 
          
             object objResult = null;
-            // Output parameters are read only after the procedure has run. Convert.ToInt32 turns a
+            // Output parameters are read only after the reader is closed. Convert.ToInt32 turns a
             // null object into 0 but throws InvalidCastException on DBNull, so the procedure must
             // always set @ErrorStatus.
             objResult = myCommand.GetParameterValue("@ErrorStatus");
@@ -388,8 +388,8 @@ namespace BusinessLayer
             //send parameters to the function from the variable that holds them
             myCommand.AddOutParameter("@ErrorStatus", DbType.Int16, 4);
 
-            //execute stored procedure
-            myDB.ExecuteReader(myCommand);
+            //execute stored procedure; the output is filled once the reader is closed
+            myDB.ExecuteReader(myCommand).Close();
 
          
             object objResult = null;
@@ -459,8 +459,8 @@ namespace BusinessLayer
             //send parameters to the function from the variable that holds them
             myCommand.AddOutParameter("@ErrorStatus", DbType.Int16, 4);
 
-            //execute stored procedure
-            myDB.ExecuteReader(myCommand);
+            //execute stored procedure; the output is filled once the reader is closed
+            myDB.ExecuteReader(myCommand).Close();
 
          
             object objResult = null;

@@ -81,7 +81,7 @@ public class FileManager
     }
 
 
-    public void RenameFile(string ExistingFilePath, string NewFilePath)
+    public static void RenameFile(string ExistingFilePath, string NewFilePath)
     {
         // File.Move throws if NewFilePath already exists.
         File.Move(ExistingFilePath, NewFilePath);
@@ -202,10 +202,8 @@ public class FileManager
         if (!Directory.Exists(DestinationDirectoryPath))
         {
             Directory.CreateDirectory(DestinationDirectoryPath);
-            // Top-level files are copied only when the destination folder is newly created. If it
-            // already exists, only its subfolders are copied.
-            CopyFiles(SourceDirectoryPath, DestinationDirectoryPath);
         }
+        CopyFiles(SourceDirectoryPath, DestinationDirectoryPath);
         
         CopySubDirectories(SourceDirectoryPath, DestinationDirectoryPath);
     }

@@ -52,8 +52,9 @@ namespace LocalizationD{
 					objCurrentCultureInfo = infoitem;
 				}
 			}
-			// Names are compared upper-cased, so the case of the culture name does not matter.
-			string szCI = objCurrentCultureInfo.Name.ToUpper();
+			// Names are compared upper-cased, so the case of the culture name does not matter; an
+			// ID that matches no culture gives "en-US".
+			string szCI = objCurrentCultureInfo == null ? "" : objCurrentCultureInfo.Name.ToUpper();
 
 			szVal = "en-US";
 			if(szCI == "en-US".ToUpper() || 

@@ -1303,9 +1303,7 @@ namespace OrderJobUI
 					if(!oOrderRow.IsEmailNull())txtEmail.Text=oOrderRow.Email;
 					if(!oOrderRow.IsPhoneNull())txtPhone.Text=oOrderRow.Phone;
 					if(!oOrderRow.IsFaxNull())txtFax.Text=oOrderRow.Fax;
-					// sOrderCode is assigned even when OrderCode is null, because only the first
-					// statement is conditional.
-					if(!oOrderRow.IsOrderCodeNull())txtOrderCode.Text=oOrderRow.OrderCode;sOrderCode=oOrderRow.OrderCode;
+					if(!oOrderRow.IsOrderCodeNull()){txtOrderCode.Text=oOrderRow.OrderCode;sOrderCode=oOrderRow.OrderCode;}
 					//Fill combo of priority
 					oOrderDS=oIxsanixData.GetPriority(iCultureID,CommonComponents.Cryptography.Encrypt("SERVICE_KEY_PLACEHOLDER"));
 					dtPriority=oOrderDS.Priority;
@@ -1587,7 +1585,8 @@ namespace OrderJobUI
 					{
 						dtOrder = oOrder.Orders;
 					}				
-					AlvoNo.OrderJobDS.OrdersRow oOrderRow = dtOrder.NewOrdersRow();
+					// Save & Next again (after going back to the order tab) stages the same row anew.
+					AlvoNo.OrderJobDS.OrdersRow oOrderRow = dtOrder.Count > 0 ? dtOrder[0] : dtOrder.NewOrdersRow();
 					oOrderRow.ExpectedDueDate=Convert.ToDateTime(dtpDueDate.Text.Trim());
 					oOrderRow.PriorityID=Convert.ToInt32(cmbPriority.SelectedValue);
 					oOrderRow.StatusID=Convert.ToInt32(cmbOrderStatus.SelectedValue);
@@ -1608,7 +1607,8 @@ namespace OrderJobUI
 					oOrderRow.Origin = "AOS";
 					oOrderRow.CreatedBy = iUserID;
 					oOrderRow.IsNew=0;
-					dtOrder.AddOrdersRow(oOrderRow);
+					if (oOrderRow.RowState == DataRowState.Detached)
+						dtOrder.AddOrdersRow(oOrderRow);
 				}
 				else
 				{	
@@ -1773,6 +1773,8 @@ namespace OrderJobUI
 						dgSizeQuantity.TableStyles.Clear();
 						dtOrderQtyDataTable.Rows.Clear();
 						picBoxDesign.Image = null;
+						if(picGarmentImage.Image!=null)
+							picGarmentImage.Image.Dispose();
 						picGarmentImage.Image=null;
 
 						System.Windows.Forms.DataGridTableStyle oGridColumn = new System.Windows.Forms.DataGridTableStyle();
@@ -1834,6 +1836,8 @@ namespace OrderJobUI
 						{
 							AlvoNo.OrderJobDS.OrderLintItemSizeQtyDataTable  dtOrderQtyDataTable = oOrder.OrderLintItemSizeQty;
 							AlvoNo.OrderJobDS.OrderLintItemSizeQtyRow dtOrderQtyDataRow;						
+							// Only this line item's sizes are created
+							dtOrderQtyDataTable.Rows.Clear();
 							int iRowCount = dgSizeQuantity.VisibleRowCount;
 
 							for (int n=0;n<iRowCount-1;n++)
@@ -1943,7 +1947,7 @@ namespace OrderJobUI
                             // size removed, the job quantities are left as they were.
                             if(iTotalQty!=0)
                             {
-                                oIxsanixData.UpdateQuantityForAllJobs(iLineItem,iTotalQty,CommonComponents.Cryptography.Encrypt("SERVICE_KEY_PLACEHOLDER"));
+                                oIxsanixData.UpdateQuantityForAllJobs(Convert.ToInt32(cmbGarment.SelectedValue),iTotalQty,CommonComponents.Cryptography.Encrypt("SERVICE_KEY_PLACEHOLDER"));
                             }
 
                             // Commits the local changes so deleted rows are removed and the next
@@ -2203,7 +2207,11 @@ namespace OrderJobUI
 					txtGarmentImages.Text="";
 					txtDesignName.Text="";
 					txtDesignLocation.Text="";
+					if(picBoxDesign.Image!=null)
+						picBoxDesign.Image.Dispose();
 					picBoxDesign.Image=null;
+					if(picGarmentImage.Image!=null)
+						picGarmentImage.Image.Dispose();
 					picGarmentImage.Image=null;
 					dtJobs.Rows.Clear();
 				}
@@ -2389,7 +2397,7 @@ namespace OrderJobUI
 					ImagetoByte(l_sDesignName,l_sGarmentImages,"Update",l_iJobID);
 					dr.BeginEdit();
 					dr.GarmentTypeViewMappingID = l_iGarmentView;
-					dr.GarmentImageName = sGarmentImages;
+					dr.GarmentImageName = l_sGarmentImages;
 					dr.DesignFileName = l_sDesignName;
 					dr.LocationName = l_sDesignLocation;
 					dr.ExpectedQuantity = iExpectedQuantity;
@@ -2923,14 +2931,17 @@ namespace OrderJobUI
                         bool sucesslog4=oIxsanixData.SaveFile(GetBinaryData(System.Windows.Forms.Application.StartupPath+"\\Temp\\"+Path.GetFileNameWithoutExtension(l_sDesignName)+".png"),l_iJobID.ToString()+".png",CommonComponents.Cryptography.Encrypt("SERVICE_KEY_PLACEHOLDER"),"DesignImage");
                         Image l_objImage=picBoxDesign.Image;
                         picBoxDesign.Image=null;
-                        l_objImage.Dispose();
+                        if(l_objImage!=null)
+                            l_objImage.Dispose();
                         l_objImage=null;
                         bool sucesslog5=oIxsanixData.SaveFile(GetBinaryData(System.Windows.Forms.Application.StartupPath+"\\Temp\\tn_"+Path.GetFileNameWithoutExtension(l_sDesignName)+".png"),"tn_"+l_iJobID.ToString()+".png",CommonComponents.Cryptography.Encrypt("SERVICE_KEY_PLACEHOLDER"),"DesignImage");
                     }
                 }
             }
-            catch(Exception)
+            catch(Exception ex)
             {
+                IXSANIX.ExceptionHelper.ExceptionManager.HandleError(ex,"ImagetoByte","",false);
+                System.Windows.Forms.MessageBox.Show(ex.Message);
                 return false;
             }
             return success;
@@ -3136,11 +3147,11 @@ namespace OrderJobUI
         private void ApplyScaling()
         {
 
-                // A ratio is set only when the image is larger than its box. Otherwise it is 0,
-                // and the design box keeps whatever size it had.
+                // The garment is stretched over its box, so the ratio is image to box whatever
+                // their sizes; it is 0 only for a box without a size.
                 if (iGarmentWidth != 0 && iGarmentHeight != 0)
                 {
-                    if (picGarmentImage.Height < iGarmentHeight)
+                    if (picGarmentImage.Height > 0)
                     {
                         dHeightRatio = Convert.ToDouble(iGarmentHeight) / picGarmentImage.Height;
                     }
@@ -3149,7 +3160,7 @@ namespace OrderJobUI
                         dHeightRatio = 0;
                     }
 
-                    if (picGarmentImage.Width < iGarmentWidth)
+                    if (picGarmentImage.Width > 0)
                     {
                         dWidthRatio = Convert.ToDouble(iGarmentWidth) / picGarmentImage.Width;
                     }

@@ -1550,6 +1550,7 @@ namespace OrderJobUI
 						if(Convert.ToInt32(sPrivileges[iIndex].Trim())== iATQerjLoadJobPrivilege )
 						{
 							this.tlbLoadJob.Enabled = false ;
+							this.tlbLoadJob.Visible = true;
 						}
 					}
 					toolBar1.Buttons[0].Visible = false;     // hide the toolbar add button 

@@ -338,6 +338,8 @@ namespace OrderJobUI
 
 							objAddD.txtDesignName.Text =System.IO.Path.GetFileName(sOfmFilePath);
 							objAddD.ShowDialog();
+							objAddD.Dispose();
+							objThumbnail.Dispose();
 						}
 						else
 						{
@@ -353,7 +355,7 @@ namespace OrderJobUI
 				else
 				{
 
-					if  (objSecurity.UserID != 1 && objSecurity.LoginName.ToUpper() != "ADMIN")
+					if  (iUserID != 1)
 					{
 						int iLocalSyncID;
 						if (LocalSynchID > 0)
@@ -368,7 +370,7 @@ namespace OrderJobUI
 					}
 
 
-					if (LocalSynchID > 0 || (objSecurity.UserID == 1 && objSecurity.LoginName.ToUpper() == "ADMIN") )
+					if (LocalSynchID > 0 || iUserID == 1)
 					{
 						string sTempPath=Application.StartupPath+"\\"+"Temp";
 
@@ -382,6 +384,8 @@ namespace OrderJobUI
 
 						objAddD.txtDesignName.Text =System.IO.Path.GetFileName(sOfmFilePath);
 						objAddD.ShowDialog();
+						objAddD.Dispose();
+						objThumbnail.Dispose();
 					}
 					else
 					{
@@ -420,6 +424,7 @@ namespace OrderJobUI
 			catch(Exception exp)
 			{
 				MessageBox.Show(exp.Message);			
+				sURL = "";
 			}
 			return sURL;
 		}
@@ -459,6 +464,7 @@ namespace OrderJobUI
 			catch(Exception exp)
 			{
 				MessageBox.Show(exp.Message);			
+				sURL = "";
 			}
 			return sURL;
 		}

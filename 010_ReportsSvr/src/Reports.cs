@@ -491,9 +491,8 @@ namespace ReportsSvr
             }
             catch (Exception ex)
             {
-                // Failures are passed to the shared exception manager and not rethrown, so the
-                // caller continues as if the insert succeeded.
-                IXSANIX.ExceptionHelper.ExceptionManager.HandleError(ex, "Queuemanagement", "RejectJob", true);
+                // Failures are logged by the shared exception manager and raised again.
+                IXSANIX.ExceptionHelper.ExceptionManager.HandleError(ex, "ReportsSvr", "InsertInHistoryForReport", true);
             }
 
             return 0;
@@ -532,7 +531,7 @@ namespace ReportsSvr
             }
             catch (Exception ex)
             {
-                IXSANIX.ExceptionHelper.ExceptionManager.HandleError(ex, "Queuemanagement", "RejectJob", true);
+                IXSANIX.ExceptionHelper.ExceptionManager.HandleError(ex, "ReportsSvr", "CreateDataTableForExport", true);
             }
 
             // Only the first result set of the procedure is returned; any further tables are

@@ -42,6 +42,10 @@ namespace ReportUI
             }
             finally
             {
+                if (reader != null)
+                    reader.Close();
+                if (manifestResourceStream != null)
+                    manifestResourceStream.Close();
             }
         }
     }

@@ -501,9 +501,10 @@ namespace ReportUI
 
 		private void ViewReport_Closing(object sender, System.ComponentModel.CancelEventArgs e)
 		{
-			// The state is read before anything else so the value saved is what the user left,
-			// while the bounds come from the last non-minimized Resize or Move.
-			int iTmpState = (int)this.WindowState;
+			// The state is read before anything else so the value saved is what the user left (a
+			// minimized window is saved as normal), while the bounds come from the last
+			// non-minimized Resize or Move.
+			int iTmpState = this.WindowState == FormWindowState.Minimized ? (int)FormWindowState.Normal : (int)this.WindowState;
 
 			try
 			{

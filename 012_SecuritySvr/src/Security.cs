@@ -171,6 +171,11 @@ namespace SecuritySvr
 			}
 			catch 
 			{
+				if(sw!=null && fs!=null)
+				{
+					sw.Close();
+					fs.Close();
+				}
 				return -1;
 			}
 		}

@@ -50,17 +50,26 @@ namespace NorroVel
                 oThumbnailImage.Save((sOutPath + @"\" + sThumbNailFileName).Replace('\\', Path.DirectorySeparatorChar), oFormat);
 
                 //자원을 해제
+                graphics.Dispose();
+                oThumbnailImage.Dispose();
                 oImage.Dispose();
             }
             catch (Exception)
             {
+                // A source that could not be loaded has nothing to draw: its error goes to the caller.
+                if (oImage == null)
+                    throw;
                 // Graphics.FromImage throws for indexed pixel formats, so this retry draws onto a
                 // new Bitmap with the default 32bpp ARGB format, which it accepts.
-                Bitmap oImageNull = new Bitmap(oThumbnailImage.Width, oThumbnailImage.Height);
+                Bitmap oImageNull = new Bitmap(ThumbNailSize.Width, ThumbNailSize.Height);
                 graphics = Graphics.FromImage(oImageNull);
-                graphics.DrawImage(oImage, new Rectangle(0, 0, oThumbnailImage.Width, oThumbnailImage.Height));
+                graphics.DrawImage(oImage, new Rectangle(0, 0, ThumbNailSize.Width, ThumbNailSize.Height));
+                if (oThumbnailImage != null)
+                    oThumbnailImage.Dispose();
                 oThumbnailImage = oImageNull;
                 oThumbnailImage.Save((sOutPath + @"\" + sThumbNailFileName).Replace('\\', Path.DirectorySeparatorChar), oFormat);
+                graphics.Dispose();
+                oThumbnailImage.Dispose();
 
                 //자원을 해제
                 if (oImage != null)

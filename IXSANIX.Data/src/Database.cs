@@ -71,7 +71,7 @@ namespace IXSANIX.Data
 
 		/// <summary>
 		/// The procedure is run to its end before the reader is handed back, so the output
-		/// parameters can be read at once (callers don't read or close the reader).
+		/// parameters can be read at once (callers close the reader before reading them).
 		/// </summary>
 		public IDataReader ExecuteReader(DBCommandWrapper objCommand)
 		{
