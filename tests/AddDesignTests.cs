@@ -246,6 +246,37 @@ namespace Tests
 			Assert.Equal(4, Convert.ToInt32(LineItemScalar("SELECT j.ExpectedQuantity FROM Jobs j JOIN OrderLineItem l ON l.OrderLineItemID = j.OrderLineItemID")));
 		}
 
+		// A further line item of the open order: garment, one size, garment image and design, Save.
+		private IEnumerable<(string, Action<Form>)> NewLineItem(string sGarment, string sSize)
+		{
+			yield return ("AddDesign", frm =>
+			{
+				Find(frm, "txtGarmentName").Focus();
+				Find(frm, "txtGarmentName").Text = sGarment;
+				Find(frm, "txtColorName").Text = "Blue";
+				Find(frm, "txtDesignLocation").Text = "Back";
+				Find(frm, "dgSizeQuantity").Focus();
+				TypeKeys(frm, sSize, "{TAB}", "1", "{TAB}");
+				Click(frm, "btnGarmentImage");
+			});
+			yield return Choose(Path.Combine(sDir, "shirt.png"));
+			yield return ("AddDesign", frm => Click(frm, "btnDesignName"));
+			yield return Choose(Path.Combine(sDir, sCode + ".ofm"));
+			yield return ("AddDesign", frm => Click(frm, "btnSave"));
+			yield return MessageBox();
+		}
+
+		[Fact]
+		public void LineItemsAddedToTheNewOrderGetOnlyTheirOwnSizes()
+		{
+			List<(string, Action<Form>)> colMore = new List<(string, Action<Form>)>(NewLineItem("Cap", "S"));
+			colMore.AddRange(NewLineItem("Bag", "XL"));
+			NewOrder(() => new AddDesign("New Order", 0, 1).ShowDialog(), true, frm => { }, colMore.ToArray());
+
+			Assert.Equal(new[] { Msg("msgOrderCreated"), Msg("msgNewLineItemCreated"), Msg("msgNewLineItemCreated") }, colText);
+			Assert.Equal("Bag:XL1", LineItemScalar("SELECT GROUP_CONCAT(l.GarmentName, ':', SizeName, Quantity SEPARATOR ' ') FROM OrderLineItemSizeQty q JOIN OrderLineItem l ON l.OrderLineItemID = q.OrderLineItemID AND l.GarmentName = 'Bag'"));
+		}
+
 		[Fact]
 		public void OrderTabRefusesABadEmailThenAPastDueDate()
 		{
