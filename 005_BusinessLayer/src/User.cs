@@ -185,7 +185,7 @@ namespace BusinessLayer
             //send parameters to the function from the variable that holds them
             myCommand.AddOutParameter("@ErrorStatus", DbType.Int16, 4);
 
-            //execute stored procedure; the output is filled once the reader is closed
+            //execute stored procedure
             myDB.ExecuteReader(myCommand).Close();
 
          
