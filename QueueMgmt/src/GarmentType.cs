@@ -178,16 +178,16 @@ namespace QueueMgmt
 
 
                 // Begin - Save Type Info
-                string gspName = "SaveGarmentType";
-                cmdWrapper = db.GetStoredProcCommandWrapper(gspName);
+                string sSP = "SaveGarmentType";
+                cmdWrapper = db.GetStoredProcCommandWrapper(sSP);
                 cmdWrapper.AddInParameter("@GarmentTypeID", DbType.Int32, iGarTypeID);
                 cmdWrapper.AddInParameter("@GarmentTypeName", DbType.String, sTypeName.Trim());
                 cmdWrapper.AddInParameter("@GarmentTypeDesc", DbType.String, sTypeDesc.Trim());
                 cmdWrapper.AddOutParameter("@ErrorMsgKey", DbType.String, 20);
                 cmdWrapper.AddOutParameter("@TypeID", DbType.Int32, 7);
                 db.ExecuteNonQuery(cmdWrapper, objTrans);
-                int iGarTypeId = 0;
-                iGarTypeId = Convert.ToInt32(cmdWrapper.GetParameterValue("@TypeID").ToString());
+                int iSavedTypeID = 0;
+                iSavedTypeID = Convert.ToInt32(cmdWrapper.GetParameterValue("@TypeID").ToString());
                 string sSaveError = cmdWrapper.GetParameterValue("@ErrorMsgKey").ToString();
 
                 if (sSaveError != "Success")
@@ -206,10 +206,10 @@ namespace QueueMgmt
                     sImgLocation = HttpContext.Current.Server.MapPath(@"IXSANIXData\GarmentViews");
                     if (dr.RowState == DataRowState.Added || (dr.RowState == DataRowState.Modified))
                     {
-                        gspName = "SaveGarmentTypeViewMap";
+                        sSP = "SaveGarmentTypeViewMap";
                         cmdWrapper = null;
-                        cmdWrapper = db.GetStoredProcCommandWrapper(gspName);
-                        cmdWrapper.AddInParameter("@TypeID", DbType.Int32, iGarTypeId); 
+                        cmdWrapper = db.GetStoredProcCommandWrapper(sSP);
+                        cmdWrapper.AddInParameter("@TypeID", DbType.Int32, iSavedTypeID); 
                         cmdWrapper.AddInParameter("@ViewID", DbType.Int32, dr["GarmentViewID"].ToString() );
                         cmdWrapper.AddInParameter("@ImgName", DbType.String, dr["ImageName"].ToString() ); 
                         cmdWrapper.AddOutParameter("@MappingID", DbType.Int32, 10);
@@ -236,19 +236,19 @@ namespace QueueMgmt
                                 conn = null;
                                 return sStatus;
                             }
-                            if (!Directory.Exists(sImgLocation + "\\" + iGarTypeId.ToString()))
+                            if (!Directory.Exists(sImgLocation + "\\" + iSavedTypeID.ToString()))
                             {
-                                Directory.CreateDirectory(sImgLocation + "\\" + iGarTypeId.ToString());
+                                Directory.CreateDirectory(sImgLocation + "\\" + iSavedTypeID.ToString());
                             }
-                            myFile.SaveAs(sImgLocation + "\\" + iGarTypeId.ToString() + "\\" + iMappingId.ToString() + Path.GetExtension(myFile.FileName));
+                            myFile.SaveAs(sImgLocation + "\\" + iSavedTypeID.ToString() + "\\" + iMappingId.ToString() + Path.GetExtension(myFile.FileName));
                         }
                     }
                     else if (dr.RowState == DataRowState.Deleted)
                     {
                         dr.RejectChanges();
                         cmdWrapper = null;
-                        gspName = "DeleteGarmentTypesViewMapping";
-                        cmdWrapper = db.GetStoredProcCommandWrapper(gspName);
+                        sSP = "DeleteGarmentTypesViewMapping";
+                        cmdWrapper = db.GetStoredProcCommandWrapper(sSP);
                         cmdWrapper.AddInParameter("@TypeID", DbType.Int32, dr["GarmentTypeID"].ToString());
                         cmdWrapper.AddInParameter("@ViewID", DbType.Int32, dr["GarmentViewID"].ToString());
                         cmdWrapper.AddOutParameter("@MappingID", DbType.Int32, 10);
@@ -258,7 +258,7 @@ namespace QueueMgmt
                         iMappingId = Convert.ToInt32(cmdWrapper.GetParameterValue("@MappingID").ToString());
                         string sFileName = cmdWrapper.GetParameterValue("@FileName").ToString();
                         string sTempFileName = "";
-                        sTempFileName = sImgLocation + "\\" + iGarTypeId.ToString() + "\\" + iMappingId.ToString() + Path.GetExtension(sFileName);
+                        sTempFileName = sImgLocation + "\\" + iSavedTypeID.ToString() + "\\" + iMappingId.ToString() + Path.GetExtension(sFileName);
 
                         if (File.Exists(sTempFileName))
                             File.Delete(sTempFileName);

@@ -59,7 +59,7 @@ namespace QueueMgmt
             string strOrderDownloadDate = "";
             string strOrderName = "";
             string strPhone = "";
-            string strOrder1 = "";
+            string strOrderXml = "";
             string strGarmentName = "";
             string strGarmentCode = "";
             string strInstruction = "";
@@ -90,14 +90,14 @@ namespace QueueMgmt
             string strCompletionDate = "";
             string strJobBarCode = "";
             OrderJobDS.OrdersDataTable dtOrder = null;
-            OrderJobDS.OrderLineItemDataTable dsOrderLineItem = null;
+            OrderJobDS.OrderLineItemDataTable dtOrderLineItem = null;
             OrderJobDS.OrderLintItemSizeQtyDataTable dtOrderLineItemSizeQty = null;
 
 			foreach(string sOrdrID in arrOrderID)
 			{
 				oOrder = queue.GetOrdersByOrderID(Convert.ToInt32(sOrdrID),iCultureID);
 				dtOrder = oOrder.Orders;
-				dsOrderLineItem = oOrder.OrderLineItem;
+				dtOrderLineItem = oOrder.OrderLineItem;
 				dtOrderLineItemSizeQty = oOrder.OrderLintItemSizeQty;
 				OrdrID=Convert.ToInt32(sOrdrID);
 
@@ -150,16 +150,16 @@ namespace QueueMgmt
 						strPhone = order.Phone.Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;").Replace("\"", "&quot;").Replace("'", "&apos;");
 
 					//  Order XML String
-					strOrder1 ="<?xml version=\"1.0\" encoding=\"utf-8\" ?><order orderid=\"" + order.OrderID +"\" barcode=\""+strBarCode+"\" orderdate=\""+strOrderDate+"\" expectedduedate=\""+strExpectedDueDate+"\" origin=\""+order.Origin.Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;").Replace("\"", "&quot;").Replace("'", "&apos;")+"\" ordercode=\""+strOrderCode +"\" priorityid=\""+order.PriorityID+"\" statusid=\""+order.StatusID+"\" createdon=\""+strCreatedOn+"\" createdby=\""+strCreatedBy+"\" modifiedon=\""+strModifiedOn+"\" modifiedby=\""+strModifiedBy+"\">";
+					strOrderXml ="<?xml version=\"1.0\" encoding=\"utf-8\" ?><order orderid=\"" + order.OrderID +"\" barcode=\""+strBarCode+"\" orderdate=\""+strOrderDate+"\" expectedduedate=\""+strExpectedDueDate+"\" origin=\""+order.Origin.Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;").Replace("\"", "&quot;").Replace("'", "&apos;")+"\" ordercode=\""+strOrderCode +"\" priorityid=\""+order.PriorityID+"\" statusid=\""+order.StatusID+"\" createdon=\""+strCreatedOn+"\" createdby=\""+strCreatedBy+"\" modifiedon=\""+strModifiedOn+"\" modifiedby=\""+strModifiedBy+"\">";
 
-					strOrder1 +="<customer firstname=\""+strFirstName+"\" lastname=\""+strLastName+"\""; 
-					strOrder1 +=" address1=\""+strAddress+"\" address2=\""+strAddress1+"\" city=\""+strCity+"\"";
-					strOrder1 +=" state=\""+strState+"\" zipcode=\""+strZipCode+"\" phone=\""+strPhone+"\" fax=\""+strFax+"\"";
-					strOrder1 +=" email=\""+strEmail+ "\"";
-					strOrder1 +=" />";
+					strOrderXml +="<customer firstname=\""+strFirstName+"\" lastname=\""+strLastName+"\""; 
+					strOrderXml +=" address1=\""+strAddress+"\" address2=\""+strAddress1+"\" city=\""+strCity+"\"";
+					strOrderXml +=" state=\""+strState+"\" zipcode=\""+strZipCode+"\" phone=\""+strPhone+"\" fax=\""+strFax+"\"";
+					strOrderXml +=" email=\""+strEmail+ "\"";
+					strOrderXml +=" />";
 
 
-					foreach(OrderJobDS.OrderLineItemRow drOrderLineItemTemp in dsOrderLineItem)		
+					foreach(OrderJobDS.OrderLineItemRow drOrderLineItemTemp in dtOrderLineItem)		
 					{
 						strColor = strGarmentCode = strGarmentName = strInstruction = strName = strPriorityID = "";
 						//Temporary Variables for LineItem;
@@ -177,7 +177,7 @@ namespace QueueMgmt
 							strPriorityID =drOrderLineItemTemp.PriorityID.ToString();
 
 						//	LineItem Xml String
-						strOrder1 += "<lineitem orderlineitemid=\"" +drOrderLineItemTemp.OrderLineItemID+"\" orderid=\""+drOrderLineItemTemp.OrderID+"\" garmentname=\""+strGarmentName+"\" color=\""+strColor+"\" name=\""+strName+"\" priorityid=\""+strPriorityID+"\" garmentcode=\""+strGarmentCode+"\" instruction=\""+strInstruction+"\">";
+						strOrderXml += "<lineitem orderlineitemid=\"" +drOrderLineItemTemp.OrderLineItemID+"\" orderid=\""+drOrderLineItemTemp.OrderID+"\" garmentname=\""+strGarmentName+"\" color=\""+strColor+"\" name=\""+strName+"\" priorityid=\""+strPriorityID+"\" garmentcode=\""+strGarmentCode+"\" instruction=\""+strInstruction+"\">";
 		          
 						dtOrderLineItemSizeQty = queue.GetSizeQty(Convert.ToInt32(drOrderLineItemTemp.OrderLineItemID));
 						foreach(OrderJobDS.OrderLintItemSizeQtyRow drOrderSizeQty in dtOrderLineItemSizeQty)
@@ -185,7 +185,7 @@ namespace QueueMgmt
 							if(drOrderSizeQty.IsOrderLineItemIDNull()==false)
 								strlineItemID=drOrderSizeQty.OrderLineItemID.ToString();
 
-							strOrder1 +="<sizequantity orderlineitemsizeqtyid=\""+drOrderSizeQty.OrderLineItemSizeQtyID+"\" orderlineitemid=\""+strlineItemID+"\" sizename=\""+drOrderSizeQty.SizeName.Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;").Replace("\"", "&quot;").Replace("'", "&apos;")+"\" quantity=\"" +drOrderSizeQty.Quantity+"\" />";
+							strOrderXml +="<sizequantity orderlineitemsizeqtyid=\""+drOrderSizeQty.OrderLineItemSizeQtyID+"\" orderlineitemid=\""+strlineItemID+"\" sizename=\""+drOrderSizeQty.SizeName.Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;").Replace("\"", "&quot;").Replace("'", "&apos;")+"\" quantity=\"" +drOrderSizeQty.Quantity+"\" />";
 						}
 
 						// line item jobs
@@ -240,18 +240,18 @@ namespace QueueMgmt
 							if(drJob.IsStitchCountNull()==false)
 								strStitchCount = drJob.StitchCount.ToString();
 
-							strOrder1 +="<job jobid=\""+drJob.JobID+"\" orderlineitemid=\""+drJob.OrderLineItemID+"\" garmenttypeviewmappingid=\""+strGarmentTypeViewMappingID+"\" plantid=\""+strPlantID+"\" barcode=\""+strJobBarCode+"\" serviceid=\""+strServiceID+"\" origin=\""+strOrigin+"\" importdate=\""+strImportDate+"\" completiondate=\""+strCompletionDate+"\" orderhelpdocument=\""+strOrderHelpDocument+"\" expectedquantity=\""+strExpectedQuantity+"\" sewnquantity=\""+strSewnQuantity+"\" designcolors=\""+strDesignColors+"\" deltaservertransferred=\""+drJob.DeltaServerTransferred+"\" stitchcount=\""+strStitchCount+"\" designimagename=\""+strDesignImageName+"\" designfilename=\""+strDesignFileName+"\" locationname=\""+strLocationName+"\" garmentimagename=\""+strGarmentImageName+"\" jobstatusid=\""+strJobStatusID+"\" designwidth=\""+strDesignWidth+"\" designheight=\""+strDesignHeight+"\" createdby=\""+strJobCreatedBy+"\" createdon=\""+drJob.CreatedOn+"\" modifiedby=\""+strJobModifiedBy+"\" modifiedon=\""+strJobModifiedOn+"\" />";							
+							strOrderXml +="<job jobid=\""+drJob.JobID+"\" orderlineitemid=\""+drJob.OrderLineItemID+"\" garmenttypeviewmappingid=\""+strGarmentTypeViewMappingID+"\" plantid=\""+strPlantID+"\" barcode=\""+strJobBarCode+"\" serviceid=\""+strServiceID+"\" origin=\""+strOrigin+"\" importdate=\""+strImportDate+"\" completiondate=\""+strCompletionDate+"\" orderhelpdocument=\""+strOrderHelpDocument+"\" expectedquantity=\""+strExpectedQuantity+"\" sewnquantity=\""+strSewnQuantity+"\" designcolors=\""+strDesignColors+"\" deltaservertransferred=\""+drJob.DeltaServerTransferred+"\" stitchcount=\""+strStitchCount+"\" designimagename=\""+strDesignImageName+"\" designfilename=\""+strDesignFileName+"\" locationname=\""+strLocationName+"\" garmentimagename=\""+strGarmentImageName+"\" jobstatusid=\""+strJobStatusID+"\" designwidth=\""+strDesignWidth+"\" designheight=\""+strDesignHeight+"\" createdby=\""+strJobCreatedBy+"\" createdon=\""+drJob.CreatedOn+"\" modifiedby=\""+strJobModifiedBy+"\" modifiedon=\""+strJobModifiedOn+"\" />";							
 						}
-						strOrder1 +="</lineitem>";
+						strOrderXml +="</lineitem>";
 						
 					}
 
 				}
 
-				strOrder1 +="</order>";
+				strOrderXml +="</order>";
 
                 XmlDocument xmlDoc = new XmlDocument();
-                xmlDoc.LoadXml(strOrder1);
+                xmlDoc.LoadXml(strOrderXml);
                 strPath = sPath + "\\ExportOrders\\" + OrdrID + ".xml";
                 xmlDoc.Save(strPath);
 
@@ -1209,8 +1209,8 @@ namespace QueueMgmt
         {
             int icount = 0;
             Graphics oGraphics = null;
-            System.Drawing.Bitmap Bitmap = null;
-            System.Drawing.Bitmap GraphicsBitmap = null;
+            System.Drawing.Bitmap oMergedBitmap = null;
+            System.Drawing.Bitmap oSourceBitmap = null;
 
 
 
@@ -1220,31 +1220,31 @@ namespace QueueMgmt
                 for (icount = 0; icount < sImagePath.GetLength(0); icount++)
                 {
 
-                    if (GraphicsBitmap != null)
-                        GraphicsBitmap.Dispose();
-                    GraphicsBitmap = null;
-                    GraphicsBitmap = new System.Drawing.Bitmap(sImagePath[icount, 0].Replace('\\', System.IO.Path.DirectorySeparatorChar));
+                    if (oSourceBitmap != null)
+                        oSourceBitmap.Dispose();
+                    oSourceBitmap = null;
+                    oSourceBitmap = new System.Drawing.Bitmap(sImagePath[icount, 0].Replace('\\', System.IO.Path.DirectorySeparatorChar));
 
                     if (icount == 0)
                     {
-                        Bitmap = new System.Drawing.Bitmap(GraphicsBitmap.Width, GraphicsBitmap.Height, System.Drawing.Imaging.PixelFormat.Format24bppRgb);
-                        oGraphics = Graphics.FromImage(Bitmap);
-                        oGraphics.DrawImage(GraphicsBitmap, 0, 0, GraphicsBitmap.Width, GraphicsBitmap.Height);
+                        oMergedBitmap = new System.Drawing.Bitmap(oSourceBitmap.Width, oSourceBitmap.Height, System.Drawing.Imaging.PixelFormat.Format24bppRgb);
+                        oGraphics = Graphics.FromImage(oMergedBitmap);
+                        oGraphics.DrawImage(oSourceBitmap, 0, 0, oSourceBitmap.Width, oSourceBitmap.Height);
                     }
                     else
-                        oGraphics.DrawImage(GraphicsBitmap, Convert.ToSingle(sImagePath[icount, 3]), Convert.ToSingle(sImagePath[icount, 4]), Convert.ToSingle(sImagePath[icount, 1]), Convert.ToSingle(sImagePath[icount, 2]));
+                        oGraphics.DrawImage(oSourceBitmap, Convert.ToSingle(sImagePath[icount, 3]), Convert.ToSingle(sImagePath[icount, 4]), Convert.ToSingle(sImagePath[icount, 1]), Convert.ToSingle(sImagePath[icount, 2]));
 
 
 
                 }
-                Bitmap.MakeTransparent();
-                Bitmap.Save(sMergedImgPath.Replace('\\', System.IO.Path.DirectorySeparatorChar),ImgFormat);
-                GraphicsBitmap.Dispose();
-                Bitmap.Dispose();
+                oMergedBitmap.MakeTransparent();
+                oMergedBitmap.Save(sMergedImgPath.Replace('\\', System.IO.Path.DirectorySeparatorChar),ImgFormat);
+                oSourceBitmap.Dispose();
+                oMergedBitmap.Dispose();
                 oGraphics.Dispose();
                 oGraphics = null;
-                Bitmap = null;
-                GraphicsBitmap = null;
+                oMergedBitmap = null;
+                oSourceBitmap = null;
             }
             catch (Exception ex)
             {
