@@ -179,7 +179,7 @@ namespace QueueMgmt
 						//	LineItem Xml String
 						strOrderXml += "<lineitem orderlineitemid=\"" +drOrderLineItemTemp.OrderLineItemID+"\" orderid=\""+drOrderLineItemTemp.OrderID+"\" garmentname=\""+strGarmentName+"\" color=\""+strColor+"\" name=\""+strName+"\" priorityid=\""+strPriorityID+"\" garmentcode=\""+strGarmentCode+"\" instruction=\""+strInstruction+"\">";
 		          
-						dtOrderLineItemSizeQty = queue.GetSizeQty(Convert.ToInt32(drOrderLineItemTemp.OrderLineItemID));
+						dtOrderLineItemSizeQty = queue.GetSizeQty(drOrderLineItemTemp.OrderLineItemID);
 						foreach(OrderJobDS.OrderLintItemSizeQtyRow drOrderSizeQty in dtOrderLineItemSizeQty)
 						{
 							if(drOrderSizeQty.IsOrderLineItemIDNull()==false)
@@ -189,7 +189,7 @@ namespace QueueMgmt
 						}
 
 						// line item jobs
-						oOrder = queue.GetAllJobsForLineItem(Convert.ToInt32(drOrderLineItemTemp.OrderLineItemID));
+						oOrder = queue.GetAllJobsForLineItem(drOrderLineItemTemp.OrderLineItemID);
 						OrderJobDS.JobsDataTable dtJob = oOrder.Jobs;
 
 						foreach(OrderJobDS.JobsRow drJob in dtJob)
@@ -1047,7 +1047,6 @@ namespace QueueMgmt
             Database db = DatabaseFactory.CreateDatabase();
             IDbConnection oConn = db.GetConnection();
             IDbTransaction oTrans = null;
-            int iOrderID = 0;
 
             
             string strDesignHlpDocument = "";
