@@ -475,7 +475,6 @@ namespace ReportsSvr
             try
             {
                 IXSANIX.Data.Database dbDefault = IXSANIX.Data.DatabaseFactory.CreateDatabase("LocalDataAccess"); // get the database;
-                int ret = 0;
 
                 string commandText = "InsertInHistoryForReport";
 
@@ -487,7 +486,7 @@ namespace ReportsSvr
                 dbWrapper.AddInParameter("@HistoryType", DbType.Boolean, HistoryType);
                 dbDefault.ExecuteNonQuery(dbWrapper);
 
-                return ret;
+                return 0;
             }
             catch (Exception ex)
             {
@@ -512,8 +511,6 @@ namespace ReportsSvr
                     dbDefault = IXSANIX.Data.DatabaseFactory.CreateDatabase();
                 else
                     dbDefault = IXSANIX.Data.DatabaseFactory.CreateDatabase("LocalDataAccess"); // get the database;
-
-                int ret = 0;
 
                 string commandText = "CreateDataTableForExport";
 
