@@ -151,8 +151,8 @@ namespace CommonComponents
             string sSPName = "getUserRights";
             DBCommandWrapper objCmdWrapper = objDB.GetStoredProcCommandWrapper(sSPName);
             objCmdWrapper.AddInParameter("@intUserID", DbType.Int32, intUserID);
-            string sEncryptPrivileges = objDB.ExecuteScalar(objCmdWrapper).ToString();
-            arrPrivilege = sEncryptPrivileges.Split(',');
+            string sPrivileges = objDB.ExecuteScalar(objCmdWrapper).ToString();
+            arrPrivilege = sPrivileges.Split(',');
             return arrPrivilege;
         }
 
@@ -258,13 +258,13 @@ namespace CommonComponents
 
         public static string GetPageName()
         {
-            string sPageNmae;
+            string sPageName;
             int iPos;
-            sPageNmae = HttpContext.Current.Request.ServerVariables["SCRIPT_NAME"].ToString();
-            iPos = sPageNmae.LastIndexOf("/");
-            sPageNmae = sPageNmae.Substring(iPos + 1);
+            sPageName = HttpContext.Current.Request.ServerVariables["SCRIPT_NAME"].ToString();
+            iPos = sPageName.LastIndexOf("/");
+            sPageName = sPageName.Substring(iPos + 1);
 
-            return sPageNmae;
+            return sPageName;
         }
 
         public static string GetExtension(string sFilePath)
@@ -374,8 +374,8 @@ namespace CommonComponents
             DBCommandWrapper objCmdWrapper = objDB.GetStoredProcCommandWrapper(sSPName);
             objCmdWrapper.AddInParameter("@UserID", DbType.Int32, iUserID);
             objCmdWrapper.AddInParameter("@ModuleID", DbType.Int16, iModule);
-            string sEncryptPrivileges = objDB.ExecuteScalar(objCmdWrapper).ToString();
-            arrPrivilege = sEncryptPrivileges.Split(',');
+            string sPrivileges = objDB.ExecuteScalar(objCmdWrapper).ToString();
+            arrPrivilege = sPrivileges.Split(',');
             return arrPrivilege;
         }
 
@@ -522,13 +522,13 @@ namespace CommonComponents
                 LogEntry("Saving File to Local machine :-" + System.Windows.Forms.Application.StartupPath + "\\Temp\\" +
                     iFileName + sFileExtension);
                 //Writing To Disk.
-                BinaryWriter so = new BinaryWriter(File.Open(System.Windows.Forms.Application.StartupPath + "\\Temp\\" +
+                BinaryWriter objBWriter = new BinaryWriter(File.Open(System.Windows.Forms.Application.StartupPath + "\\Temp\\" +
                     iFileName + sFileExtension, FileMode.Create,
                     FileAccess.ReadWrite, FileShare.ReadWrite));
-                so.Write(blob);
-                so.Flush();
-                so.Close();
-                so = null;
+                objBWriter.Write(blob);
+                objBWriter.Flush();
+                objBWriter.Close();
+                objBWriter = null;
                 if (File.Exists(System.Windows.Forms.Application.StartupPath + "\\Temp\\" +
                     iFileName + sFileExtension))
                 {

@@ -47,10 +47,10 @@ namespace CommonComponents
         public static string Encrypt(string clearText)
         {
             byte[] simpleText = Encoding.Unicode.GetBytes(clearText);
-            PasswordDeriveBytes oPDE = new PasswordDeriveBytes(Const_sPassword,
+            PasswordDeriveBytes pdb = new PasswordDeriveBytes(Const_sPassword,
                  new byte[] { 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00,
                 0x00, 0x00, 0x00, 0x00, 0x00, 0x00 });
-            byte[] encryptedText = Encrypt(simpleText, oPDE.GetBytes(32), oPDE.GetBytes(16));
+            byte[] encryptedText = Encrypt(simpleText, pdb.GetBytes(32), pdb.GetBytes(16));
             return Convert.ToBase64String(encryptedText);
 
 
@@ -144,8 +144,8 @@ namespace CommonComponents
             PasswordDeriveBytes pdb = new PasswordDeriveBytes(Const_sPassword,
                 new byte[] {0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00,
                 0x00, 0x00, 0x00, 0x00, 0x00, 0x00 });
-            byte[] decryp = Decrypt(encryptedData, pdb.GetBytes(32), pdb.GetBytes(16));
-            return Encoding.Unicode.GetString(decryp);
+            byte[] decryptedData = Decrypt(encryptedData, pdb.GetBytes(32), pdb.GetBytes(16));
+            return Encoding.Unicode.GetString(decryptedData);
         }
 
         public static byte[] Decrypt(byte[] cipherData,string Password)

@@ -25,9 +25,9 @@ namespace CommonComponents
             string sSPName="GetCultureByCultureName";
             DBCommandWrapper objCmdWrapper=objDB.GetStoredProcCommandWrapper(sSPName);
             objCmdWrapper.AddInParameter("@CultureName",DbType.String,sCultureName);
-            DataSet objMessageDt=null;
-            objMessageDt=objDB.ExecuteDataSet(objCmdWrapper);
-            return objMessageDt.Tables[0];
+            DataSet objCultureDS=null;
+            objCultureDS=objDB.ExecuteDataSet(objCmdWrapper);
+            return objCultureDS.Tables[0];
         }
     }
 }
