@@ -509,7 +509,6 @@ namespace CommonComponents
 
         public string ByteToImage(int iFileName, byte[] btFile, string sFileExtension)
         {
-            byte[] blob = btFile;
             string sFilePath = "";
             try
             {
@@ -525,7 +524,7 @@ namespace CommonComponents
                 BinaryWriter objBWriter = new BinaryWriter(File.Open(System.Windows.Forms.Application.StartupPath + "\\Temp\\" +
                     iFileName + sFileExtension, FileMode.Create,
                     FileAccess.ReadWrite, FileShare.ReadWrite));
-                objBWriter.Write(blob);
+                objBWriter.Write(btFile);
                 objBWriter.Flush();
                 objBWriter.Close();
                 objBWriter = null;
