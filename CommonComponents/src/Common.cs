@@ -250,8 +250,8 @@ namespace CommonComponents
             }
             catch
             {
-                sCurrentCultureName = "en-US";//there is no culture id for empty  string
-                iCultureID = 1; // Hard Coded
+                sCurrentCultureName = Constants.ConstDefaultCultureName;//there is no culture id for empty  string
+                iCultureID = Constants.ConstDefaultCultureID;
             }
 
         }
@@ -311,8 +311,8 @@ namespace CommonComponents
                 }
                 else
                 {
-                    HttpContext.Current.Session["CultureName"] = "en-US";
-                    HttpContext.Current.Session["CultureID"] = 1;
+                    HttpContext.Current.Session["CultureName"] = Constants.ConstDefaultCultureName;
+                    HttpContext.Current.Session["CultureID"] = Constants.ConstDefaultCultureID;
                 }
             }
         }
@@ -341,7 +341,7 @@ namespace CommonComponents
             }
             else
             {
-                sBrowserCulture = "en-US";
+                sBrowserCulture = Constants.ConstDefaultCultureName;
             }
             return sBrowserCulture;
         }
