@@ -47,7 +47,7 @@ namespace IXSANIX.ExceptionHelper
 			quebradelinha = "\n" + System.DateTime.Today.ToString() + " - "+ sComponentName + ", " + sProcedureName;
 			textoevento = quebradelinha
 				+ " - "
-				+ System.Convert.ToString(objErrors.Message);
+				+ objErrors.Message;
 			limite = "THE EVENT LOG FILE IS FULL";
             // The source is registered under a log of the same name.
             if (!System.Diagnostics.EventLog.Exists(APPLICATION_NAME))
