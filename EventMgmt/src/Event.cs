@@ -33,7 +33,7 @@ namespace EventMgmt
 		/// <summary>		
 		/// Private member to hold the operator of the event.
 		/// </summary>
-		private string m_iOperatorID;
+		private string m_sOperatorID;
 
 		/// <summary>
 		/// Private member to hold the event time.
@@ -71,7 +71,7 @@ namespace EventMgmt
 		private int m_iHeadCount = 0;
 		#endregion
 
-		#region Private Member for the dajob info
+		#region Private Member for the job info
 		private string m_sDesignName = "";
 		private string m_sSignature = "";
 		#endregion
@@ -90,7 +90,7 @@ namespace EventMgmt
 		/// </summary>
 		private string m_sEventType = "";
 		#endregion
-		#region EventType
+		#region Mode
 
 		/// <summary>	
 		/// Private member to hold the Mode both from AOS Active or Service Data File creation
@@ -127,7 +127,7 @@ namespace EventMgmt
 			m_iJobNumber = 0;
 			m_sDesignName = "";
 			m_sSignature = "";
-			m_iOperatorID = "";
+			m_sOperatorID = "";
 			m_dtStartTime = DateTime.MinValue;
 			m_dtEndTime = DateTime.MinValue;
 			m_lngSewTime = 0;
@@ -362,7 +362,7 @@ namespace EventMgmt
 					m_sEventCode[0] = node.Attributes["EventID"].Value.ToString();
 					if(node.Attributes["Operator"].Value.ToString().Trim() != "")
 					{
-						m_iOperatorID = node.Attributes["Operator"].Value.ToString();
+						m_sOperatorID = node.Attributes["Operator"].Value.ToString();
 					}
 
 					// Single-time events use the same timestamp for both the start and the end.
@@ -396,7 +396,7 @@ namespace EventMgmt
 					
 					if(node.Attributes["Operator"].Value.ToString().Trim() != "")
 					{
-						m_iOperatorID = node.Attributes["Operator"].Value.ToString();
+						m_sOperatorID = node.Attributes["Operator"].Value.ToString();
 					}
 					
 					m_dtStartTime = Common.FormatDate(node.Attributes["EventTime"].Value.ToString());
@@ -437,8 +437,8 @@ namespace EventMgmt
 		/// </summary>
 		private void ParseRunInfo()
 		{
-			XmlNodeList nlJobInfo = oXmlDoc.SelectNodes("AOSEvents/RunInfo");
-			foreach(XmlNode node in nlJobInfo)
+			XmlNodeList nlNodes = oXmlDoc.SelectNodes("AOSEvents/RunInfo");
+			foreach(XmlNode node in nlNodes)
 			{
 				if(node.NodeType != XmlNodeType.Comment)
 				{
@@ -446,7 +446,7 @@ namespace EventMgmt
 
 					if(node.Attributes["Operator"].Value.ToString().Trim() != "")
 					{
-						m_iOperatorID = node.Attributes["Operator"].Value.ToString();
+						m_sOperatorID = node.Attributes["Operator"].Value.ToString();
 					}
 
 					if(node.Attributes["TotalStitches"].Value.ToString().Trim() != "")
@@ -456,7 +456,7 @@ namespace EventMgmt
 
 					// Mode is the only optional attribute here. Its null check lets older reports
 					// without Mode still parse.
-					if (node.Attributes["Mode"]!= null && node.Attributes["Mode"].Value.ToString().ToString().Trim() != "")
+					if (node.Attributes["Mode"]!= null && node.Attributes["Mode"].Value.ToString().Trim() != "")
 					{
 						m_sMode= node.Attributes["Mode"].Value.ToString();
 					}
@@ -466,8 +466,8 @@ namespace EventMgmt
 
 			// Job info for run events sits under RunInfo, not at the top level as it does for
 			// system events.
-			nlJobInfo = oXmlDoc.SelectNodes("AOSEvents/RunInfo/JobInfo");
-			foreach(XmlNode node in nlJobInfo)
+			nlNodes = oXmlDoc.SelectNodes("AOSEvents/RunInfo/JobInfo");
+			foreach(XmlNode node in nlNodes)
 			{
 				if(node.NodeType != XmlNodeType.Comment)
 				{
@@ -480,8 +480,8 @@ namespace EventMgmt
 				}
 			}
 
-			nlJobInfo = oXmlDoc.SelectNodes("AOSEvents/RunInfo/TimeInfo");
-			foreach(XmlNode node in nlJobInfo)
+			nlNodes = oXmlDoc.SelectNodes("AOSEvents/RunInfo/TimeInfo");
+			foreach(XmlNode node in nlNodes)
 			{
 				if(node.NodeType != XmlNodeType.Comment)
 				{
@@ -501,8 +501,8 @@ namespace EventMgmt
 				}
 			}
 
-			nlJobInfo = oXmlDoc.SelectNodes("AOSEvents/RunInfo/SpeedInfo");
-			foreach(XmlNode node in nlJobInfo)
+			nlNodes = oXmlDoc.SelectNodes("AOSEvents/RunInfo/SpeedInfo");
+			foreach(XmlNode node in nlNodes)
 			{
 				if(node.NodeType != XmlNodeType.Comment)
 				{
@@ -513,18 +513,18 @@ namespace EventMgmt
 				}
 			}
 
-			nlJobInfo = oXmlDoc.SelectNodes("AOSEvents/RunInfo/Events/Event");
+			nlNodes = oXmlDoc.SelectNodes("AOSEvents/RunInfo/Events/Event");
 			// The arrays are sized by the node count. Comment nodes do not advance iCount, so any
 			// slots they would have used keep their default values and are still written as detail
 			// rows.
-			m_sEventCode		= new String[nlJobInfo.Count];
-			m_intEventNumber	= new Int32[nlJobInfo.Count];
-			m_lngArrStitchCount	= new Int64[nlJobInfo.Count];
-			m_intNeedleNumber	= new Int32[nlJobInfo.Count];
-			m_lngEventDelay		= new Int64[nlJobInfo.Count];
-			m_sEventData		= new String[nlJobInfo.Count];
+			m_sEventCode		= new String[nlNodes.Count];
+			m_intEventNumber	= new Int32[nlNodes.Count];
+			m_lngArrStitchCount	= new Int64[nlNodes.Count];
+			m_intNeedleNumber	= new Int32[nlNodes.Count];
+			m_lngEventDelay		= new Int64[nlNodes.Count];
+			m_sEventData		= new String[nlNodes.Count];
 			int iCount = 0;
-			foreach(XmlNode node in nlJobInfo)
+			foreach(XmlNode node in nlNodes)
 			{
 				if(node.NodeType != XmlNodeType.Comment)
 				{
@@ -597,7 +597,7 @@ namespace EventMgmt
 				oCommand.Parameters.AddWithValue("@JobID", m_iJobNumber);
 				oCommand.Parameters.AddWithValue("@DesignName", m_sDesignName);
 				oCommand.Parameters.AddWithValue("@Signature", m_sSignature);
-				oCommand.Parameters.AddWithValue("@OperatorID", m_iOperatorID);
+				oCommand.Parameters.AddWithValue("@OperatorID", m_sOperatorID);
 				// DateTime.MinValue means no time was parsed, so it is sent as a database NULL.
 				// ReInitialise sets this value before every parse.
 				if (m_dtStartTime == DateTime.MinValue)
@@ -632,7 +632,7 @@ namespace EventMgmt
 				}
 				else
 				{
-					oCommand.Parameters.AddWithValue("@Mode" , 1);
+					oCommand.Parameters.AddWithValue("@Mode" , Constants.Const_ProductionMode);
 				}
 				oCommand.Parameters.AddWithValue("@IsIXSANIX" , false);
 				// The stored procedure returns the new event's key here. Every detail row and the
