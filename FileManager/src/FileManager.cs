@@ -287,7 +287,7 @@ public class FileManager
     /// bytes gives 1536 Kb, 1.5 Mb, or 0.00146 Gb. An enum value with no case, such as the default
     /// 0, returns raw bytes.
     /// </summary>
-    public static double GetDirectorySize(string sDirectoryPath, DirectorySize SizefUnit)
+    public static double GetDirectorySize(string sDirectoryPath, DirectorySize SizeUnit)
     {
          // Recurse sub directory to get the total size
         string strRootDir = sDirectoryPath;
@@ -299,7 +299,7 @@ public class FileManager
         GetSubDirectorySize(ref dblSize, strRootDir);
         
         
-        switch(SizefUnit)
+        switch(SizeUnit)
         {
             
             case DirectorySize.Bytes:
@@ -342,9 +342,9 @@ public class FileManager
         string strSubDir;
         string strNextSubDir;
 
-        string[] strCurrenDirArr = Directory.GetDirectories(strCurrentDir);
+        string[] strCurrentDirArr = Directory.GetDirectories(strCurrentDir);
 
-        foreach(string tempDir in strCurrenDirArr)
+        foreach(string tempDir in strCurrentDirArr)
         {
             // Prepare source directory to receive sub directory path 
             string[] strSubDirArr = tempDir.Split(new char[]{'\\', Path.DirectorySeparatorChar});
