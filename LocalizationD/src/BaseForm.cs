@@ -66,8 +66,8 @@ namespace LocalizationD{
 						ctrl.Tag.ToString());
 				}
 				if(ctrl.GetType().ToString() == "System.Windows.Forms.ToolBar"){
-					ToolBar bar1 = (ToolBar)ctrl;
-					foreach (ToolBarButton tbButton in bar1.Buttons){
+					ToolBar oToolBar = (ToolBar)ctrl;
+					foreach (ToolBarButton tbButton in oToolBar.Buttons){
 						// Every toolbar button is blanked before the Tag check, so a button
 						// without a Tag ends with a single space as its text.
 						tbButton.Text = " ";

@@ -19,19 +19,17 @@ namespace LocalizationD{
 		public Localization()	{
 			objCurrentCultureInfo = new
 				CultureInfo(this.GetCurrentCultureInfoObject());
-			string sPath = Application.StartupPath;
-			string lang_str = "\\Language";
+			string sLanguageFolder = "\\Language";
 
-			string txtPath = Application.StartupPath + lang_str + "\\";
+			string sLanguagePath = Application.StartupPath + sLanguageFolder + "\\";
 			// Looks for files such as strings.de-DE.resources in the Language folder beside the
 			// executable.
-			rmStrings = ResourceManager.CreateFileBasedResourceManager("strings", txtPath, null);
+			rmStrings = ResourceManager.CreateFileBasedResourceManager("strings", sLanguagePath, null);
 			
 		}
 
 		private Int16 GetDefaultLangID(){
-			Int16 nLangID = GetUserDefaultLangID();
-			return nLangID;
+			return GetUserDefaultLangID();
 		}
 
 		/// <summary>
