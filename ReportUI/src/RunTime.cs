@@ -397,7 +397,7 @@ namespace ReportUI
         /// </summary>
         private string GetModeMessage(int Mode)
         {
-            if (Mode == 1)
+            if (Mode == Constants.Const_ProductionMode)
             {
                 return Common.GetMessageValue(htMessages, "msgProduction");
             }
@@ -414,12 +414,12 @@ namespace ReportUI
             dtMode.Columns.Add("ID", typeof(int));
             dtMode.Columns.Add("Name", typeof(string));
             DataRow dr = dtMode.NewRow();
-            dr["ID"] = 1;
+            dr["ID"] = Constants.Const_ProductionMode;
             dr["Name"] = Common.GetMessageValue(htMessages, "msgProduction");
             dtMode.Rows.Add(dr);
 
             DataRow drTest = dtMode.NewRow();
-            drTest["ID"] = 0;
+            drTest["ID"] = Constants.Const_TestMode;
             drTest["Name"] = Common.GetMessageValue(htMessages,"msgTest");
             dtMode.Rows.Add(drTest);
             dtMode.AcceptChanges();
@@ -443,7 +443,7 @@ namespace ReportUI
                 string sPrivileges = securityObj.GetUserPrivileges(iUserID);
                 // This is a substring test, so "21" anywhere in the privilege string, including
                 // inside a longer code, enables purge.
-                if (sPrivileges.IndexOf("21") >= 0)
+                if (sPrivileges.IndexOf(((int)Constants.ActionPrivileges.PurgeEvents).ToString()) >= 0)
                     btnPurgeDataBase.Enabled = true;
                 else
                     btnPurgeDataBase.Enabled = false;
@@ -600,7 +600,7 @@ namespace ReportUI
             this.Cursor = Cursors.WaitCursor;
             // Maintenance data has no mode, as the form label says; 1 is passed only so the report
             // header gets the production caption.
-            int iMode = 1;
+            int iMode = Constants.Const_ProductionMode;
             oViewReport = new ViewReport(dtpFromDate.Text, dtpTimeFrom.Text, dtpToDate.Text, dtpToTime.Text, "MIR", iMode, GetModeMessage(iMode));
             if (bNoRecord == true)
             {
@@ -642,7 +642,7 @@ namespace ReportUI
         {
             this.Cursor = Cursors.WaitCursor;
             // Error data has no mode either; the fixed 1 only picks the caption.
-            int iMode = 1;
+            int iMode = Constants.Const_ProductionMode;
             oViewReport = new ViewReport(dtpFromDate.Text, dtpTimeFrom.Text, dtpToDate.Text, dtpToTime.Text, "EIR", iMode, GetModeMessage(iMode));
             if (bNoRecord == true)
             {

@@ -191,9 +191,9 @@ namespace ReportUI
 					Tag = "ltTitleTotalStitches";
 					ds = null;
 					rptTotalStitches rptTotalStitchesViewer = new rptTotalStitches();
-					// The literal 1 passed here and to the error and maintenance calls is fixed
+					// The culture ID passed here and to the error and maintenance calls is fixed
 					// for every caller of this form.
-					ds = rptSvr.GetTotalStitches(false, tmpStartDateTime, tmpEndDateTime, 1, iMode);
+					ds = rptSvr.GetTotalStitches(false, tmpStartDateTime, tmpEndDateTime, Constants.ConstDefaultCultureID, iMode);
 					if( ds != null && ds.TotalStitches != null && ds.TotalStitches.Count>0)
 					{
 						rptTotalStitchesViewer.SetDataSource(ds.TotalStitches);
@@ -218,7 +218,7 @@ namespace ReportUI
 					rptErrorInformation rptErrorInformationViewer = new rptErrorInformation();
 					// The error and maintenance reports take no mode and set no ModeValue
 					// parameter, so sModeValue is ignored for them.
-					ds = rptSvr.GetErrorInformation(false, tmpStartDateTime, tmpEndDateTime, 1);
+					ds = rptSvr.GetErrorInformation(false, tmpStartDateTime, tmpEndDateTime, Constants.ConstDefaultCultureID);
 					if( ds != null && ds.ErrorInformation != null && ds.ErrorInformation.Count>0)
 					{
 						rptErrorInformationViewer.SetDataSource(ds.ErrorInformation);
@@ -241,7 +241,7 @@ namespace ReportUI
 					Tag = "ltTitleMaintenance";
 					ds = null;
 					rptMaintenanceInformation rptMaintenanceInformationViewer = new rptMaintenanceInformation();
-					ds = rptSvr.GetMaintenanceInformation(false, tmpStartDateTime, tmpEndDateTime, 1);
+					ds = rptSvr.GetMaintenanceInformation(false, tmpStartDateTime, tmpEndDateTime, Constants.ConstDefaultCultureID);
 					if( ds != null && ds.MaintenanceInformation != null && ds.MaintenanceInformation.Count>0)
 					{
 						rptMaintenanceInformationViewer.SetDataSource(ds.MaintenanceInformation);
