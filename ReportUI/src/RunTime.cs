@@ -395,9 +395,9 @@ namespace ReportUI
         /// <summary>
         /// Any mode other than 1 is labelled as test.
         /// </summary>
-        private string GetModeMessage(int Mode)
+        private string GetModeMessage(int iMode)
         {
-            if (Mode == Constants.Const_ProductionMode)
+            if (iMode == Constants.Const_ProductionMode)
             {
                 return Common.GetMessageValue(htMessages, "msgProduction");
             }
@@ -566,9 +566,9 @@ namespace ReportUI
             if (cmbMode.Items.Count > 0)
             {
                 int iMode = Convert.ToInt32(cmbMode.SelectedValue.ToString());
-                ThreadBrkRange ThreadBrkRange = new ThreadBrkRange(dtpFromDate.Text, dtpTimeFrom.Text, dtpToDate.Text,
+                ThreadBrkRange oThreadBrkRange = new ThreadBrkRange(dtpFromDate.Text, dtpTimeFrom.Text, dtpToDate.Text,
                             dtpToTime.Text, "TBA", iMode, GetModeMessage(iMode));
-                ThreadBrkRange.ShowDialog(this);   
+                oThreadBrkRange.ShowDialog(this);   
             }
         }
 

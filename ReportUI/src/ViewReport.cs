@@ -463,24 +463,24 @@ namespace ReportUI
 				string strRecentViewerFileName = Application.StartupPath + "\\ViewReport.xml";				
 				if (File.Exists(strRecentViewerFileName))
 				{
-					XmlDocument xmlRecentBrowseTemplateList=new XmlDocument();
+					XmlDocument xmlPlacement=new XmlDocument();
 					// External resolution is turned off so loading the file never fetches outside
 					// content.
-					xmlRecentBrowseTemplateList.XmlResolver = null;
-					xmlRecentBrowseTemplateList.Load(strRecentViewerFileName);
+					xmlPlacement.XmlResolver = null;
+					xmlPlacement.Load(strRecentViewerFileName);
 					XmlNode xNode;
-					xNode=xmlRecentBrowseTemplateList.SelectSingleNode("placement/x");
+					xNode=xmlPlacement.SelectSingleNode("placement/x");
 					iXCoOrdinate=int.Parse(xNode.InnerText);
-					xNode=xmlRecentBrowseTemplateList.SelectSingleNode("placement/y");
+					xNode=xmlPlacement.SelectSingleNode("placement/y");
 					iYCoOrdinate=int.Parse(xNode.InnerText);
-					xNode=xmlRecentBrowseTemplateList.SelectSingleNode("placement/width");
+					xNode=xmlPlacement.SelectSingleNode("placement/width");
 					iWidth=int.Parse(xNode.InnerText);
-					xNode=xmlRecentBrowseTemplateList.SelectSingleNode("placement/height");
+					xNode=xmlPlacement.SelectSingleNode("placement/height");
 					iHeight=int.Parse(xNode.InnerText);
-					xNode=xmlRecentBrowseTemplateList.SelectSingleNode("placement/state");
+					xNode=xmlPlacement.SelectSingleNode("placement/state");
 					iState=int.Parse(xNode.InnerText);
 
-					xmlRecentBrowseTemplateList = null;
+					xmlPlacement = null;
 
 					// Restores the last saved bounds and state. Any missing node makes
 					// SelectSingleNode return null and the next InnerText throws, so a partial
@@ -513,26 +513,26 @@ namespace ReportUI
 				// the executable nothing is saved or restored.
 				if (File.Exists(strRecentViewerFileName))
 				{
-					XmlDocument xmlRecentBrowseTemplateList=new XmlDocument();
-					xmlRecentBrowseTemplateList.XmlResolver = null;
-					xmlRecentBrowseTemplateList.Load(strRecentViewerFileName);
+					XmlDocument xmlPlacement=new XmlDocument();
+					xmlPlacement.XmlResolver = null;
+					xmlPlacement.Load(strRecentViewerFileName);
 					XmlNode xNode=null;
 
-					xNode=xmlRecentBrowseTemplateList.SelectSingleNode("placement/x");
+					xNode=xmlPlacement.SelectSingleNode("placement/x");
 					// If no Resize or Move has fired and no file was read, these fields are still
 					// 0 and zeros are written back as the placement.
 					xNode.InnerText = iXCoOrdinate.ToString();
-					xNode=xmlRecentBrowseTemplateList.SelectSingleNode("placement/y");
+					xNode=xmlPlacement.SelectSingleNode("placement/y");
 					xNode.InnerText = iYCoOrdinate.ToString();
-					xNode=xmlRecentBrowseTemplateList.SelectSingleNode("placement/width");
+					xNode=xmlPlacement.SelectSingleNode("placement/width");
 					xNode.InnerText = iWidth.ToString();
-					xNode=xmlRecentBrowseTemplateList.SelectSingleNode("placement/height");
+					xNode=xmlPlacement.SelectSingleNode("placement/height");
 					xNode.InnerText = iHeight.ToString();
-					xNode=xmlRecentBrowseTemplateList.SelectSingleNode("placement/state");
+					xNode=xmlPlacement.SelectSingleNode("placement/state");
 					xNode.InnerText = iTmpState.ToString();
 
-					xmlRecentBrowseTemplateList.Save(strRecentViewerFileName);
-					xmlRecentBrowseTemplateList = null;
+					xmlPlacement.Save(strRecentViewerFileName);
+					xmlPlacement = null;
 				}
 			}
 			catch (Exception ex)
