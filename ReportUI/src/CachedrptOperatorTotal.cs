@@ -62,8 +62,8 @@ namespace ReportUI
         public virtual string GetCustomizedCacheKey(RequestContext request)
         {
             // Null is returned for every request, so no customized cache key is supplied.
-            string str = null;
-            return str;
+            string key = null;
+            return key;
         }
     }
 }

@@ -23,10 +23,10 @@ namespace ReportUI
             {
                 string name = "";
                 Assembly executingAssembly = Assembly.GetExecutingAssembly();
-                // A culture name without a hyphen leaves strArray[1] out of range. The exception
+                // A culture name without a hyphen leaves sCultureParts[1] out of range. The exception
                 // is caught below.
-                string[] strArray = sCurrentCultureName.Split(new char[] { '-' });
-                name = executingAssembly.GetName().Name + ".Resources." + strArray[0] + "_" + strArray[1] + "." + sFileName + ".resources";
+                string[] sCultureParts = sCurrentCultureName.Split(new char[] { '-' });
+                name = executingAssembly.GetName().Name + ".Resources." + sCultureParts[0] + "_" + sCultureParts[1] + "." + sFileName + ".resources";
                 manifestResourceStream = executingAssembly.GetManifestResourceStream(name);
                 reader = new ResourceReader(manifestResourceStream);
                 foreach (DictionaryEntry entry in reader)
