@@ -210,7 +210,7 @@ namespace SecuritySvr
 						{
 							string strLoginName=dtUsersfromIXSANIX.Rows[i]["LoginName"].ToString().ToUpper();
 							string strSPName="";
-							int iDBSyncID=0;
+							int iDBUserID=0;
 							DataSet dsrecords;
 							int iLoginNameRec=0;
 							dsrecords=CheckLoginNameExistence(strLoginName);
@@ -224,8 +224,8 @@ namespace SecuritySvr
 									// With bIXSANIX false this finds a local user already carrying the
 									// central SyncID. If one exists, that user is edited rather
 									// than re-added.
-									iDBSyncID = CheckSyncStatus(Convert.ToInt32(dtUsersfromIXSANIX.Rows[i]["SyncID"]),false);
-									if(iDBSyncID>0)
+									iDBUserID = CheckSyncStatus(Convert.ToInt32(dtUsersfromIXSANIX.Rows[i]["SyncID"]),false);
+									if(iDBUserID>0)
 									{
 										strSPName = "EDIT";
 										boolToEdit=true;
@@ -252,9 +252,9 @@ namespace SecuritySvr
 								}//if add
 								if (strSPName == "EDIT")
 								{
-                                         // Edit loads the existing local row by its sync ID so
+                                         // Edit loads that user's existing local row so
                                          // that its UserID reaches UpdateUser.
-                                         BusinessLayer.UsersDS.UsersDataTable dataTable = objUser.getUserDetails(iDBSyncID,false);
+                                         BusinessLayer.UsersDS.UsersDataTable dataTable = objUser.getUserDetails(iDBUserID,false);
 									drRow = dataTable[0];
 								}//if edit
 								drRow.LoginName = dtUsersfromIXSANIX.Rows[i]["LoginName"].ToString().Trim();
@@ -318,15 +318,15 @@ namespace SecuritySvr
 
 				}//ROW CNT
 				
-				string strForeignKey="AOSSynchronization";
-				string strEvents="SUCCESS";
-				IxsanixData.SetLogHistory(true,strForeignKey,System.DateTime.Now,strEvents,Cryptography.Encrypt("IXSANIX_SERVICE_KEY"));
+				string strModule="AOSSynchronization";
+				string strStatusReason="SUCCESS";
+				IxsanixData.SetLogHistory(true,strModule,System.DateTime.Now,strStatusReason,Cryptography.Encrypt("IXSANIX_SERVICE_KEY"));
 			}//try
 			catch(Exception SyncException)
 			{
             
-				string strForeignKey="AOSSynchronization";
-				IxsanixData.SetLogHistory(false,strForeignKey,System.DateTime.Now,SyncException.Message,Cryptography.Encrypt("IXSANIX_SERVICE_KEY"));
+				string strModule="AOSSynchronization";
+				IxsanixData.SetLogHistory(false,strModule,System.DateTime.Now,SyncException.Message,Cryptography.Encrypt("IXSANIX_SERVICE_KEY"));
 				return -1;
 			}
 			return 0;
@@ -360,7 +360,7 @@ namespace SecuritySvr
 						{
 							string strLoginName=dtLocalUsers.Rows[i]["LoginName"].ToString().ToUpper();
 							string strSPName="";
-							int iIXSANIXSyncID=0;
+							int iIXSANIXUserID=0;
 							DataSet dsrecords;
 							int iLoginNameRec=0;
 							int iLoginNameNotNullRec=0;
@@ -374,10 +374,10 @@ namespace SecuritySvr
 								iLoginNameNotNullRec=Convert.ToInt32(dsrecords.Tables[0].Rows[0]["CountNotNull"]);
 								if(dtLocalUsers.Rows[i]["SyncID"].ToString()!="" || iLoginNameNotNullRec>0)
 								{
-									iIXSANIXSyncID = IxsanixData.CheckSyncStatus(Convert.ToInt32(dtLocalUsers.Rows[i]["SyncID"]),Cryptography.Encrypt("IXSANIX_SERVICE_KEY"));
+									iIXSANIXUserID = IxsanixData.CheckSyncStatus(Convert.ToInt32(dtLocalUsers.Rows[i]["SyncID"]),Cryptography.Encrypt("IXSANIX_SERVICE_KEY"));
 									// 0 means the central side no longer has this sync ID. The
 									// local user is deleted and the row is skipped.
-									if(iIXSANIXSyncID==0)
+									if(iIXSANIXUserID==0)
 									{
 										//Already deleted in MD.Can't sync this.Delete this record form here also.
 										objUser.DeleteUser(dtLocalUsers.Rows[i]["UserID"].ToString(),false);
@@ -405,7 +405,7 @@ namespace SecuritySvr
 								}//if add
 								if (strSPName == "EDIT")
 								{
-									tab = IxsanixData.getUserDetails(iIXSANIXSyncID,true,Cryptography.Encrypt("IXSANIX_SERVICE_KEY")).Users;
+									tab = IxsanixData.getUserDetails(iIXSANIXUserID,true,Cryptography.Encrypt("IXSANIX_SERVICE_KEY")).Users;
 									// Copy keeps both the schema and the existing row, so UserID
 									// and the other unset columns go back to the service
 									// unchanged.
@@ -466,15 +466,15 @@ namespace SecuritySvr
 
 				}//ROW CNT
 				
-				string strForeignKey="MDSynchronization";
-				string strEvents="SUCCESS";
-				IxsanixData.SetLogHistory(true,strForeignKey,System.DateTime.Now,strEvents,Cryptography.Encrypt("IXSANIX_SERVICE_KEY"));
+				string strModule="MDSynchronization";
+				string strStatusReason="SUCCESS";
+				IxsanixData.SetLogHistory(true,strModule,System.DateTime.Now,strStatusReason,Cryptography.Encrypt("IXSANIX_SERVICE_KEY"));
 			}//try
 			catch(Exception SyncException)
 			{
             
-				string strForeignKey="MDSynchronization";
-				IxsanixData.SetLogHistory(false,strForeignKey,System.DateTime.Now,SyncException.Message,Cryptography.Encrypt("IXSANIX_SERVICE_KEY"));
+				string strModule="MDSynchronization";
+				IxsanixData.SetLogHistory(false,strModule,System.DateTime.Now,SyncException.Message,Cryptography.Encrypt("IXSANIX_SERVICE_KEY"));
 				return -1;
 			}
 			return 0;
