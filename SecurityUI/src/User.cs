@@ -62,8 +62,8 @@ namespace SecurityUI
 		/// Variable mapping to the hashTable for storing the error messages
 		Hashtable htMessages = null;
 
-		/// Variable to check for and edit or to register new user
-		int iEditStatus = 0;
+		/// ID of the user to edit, or 0 to register a new user
+		int iEditUserID = 0;
 
 		/// Variables to get the culture ID of the system
 		int iCultureID = 0;
@@ -82,9 +82,9 @@ namespace SecurityUI
 		/// </summary>
 		private System.ComponentModel.Container components = null;
 
-		public User(int iCheckStatus)
+		public User(int iUserID)
 		{
-			iEditStatus = iCheckStatus;
+			iEditUserID = iUserID;
 			InitializeComponent();
 		}
 
@@ -614,9 +614,9 @@ namespace SecurityUI
 			dtPrivileges = objPrivileges.GetPrivileges(iCultureID, false).Tables[0];
 			BindListBox(dtPrivileges);
             
-            if(iEditStatus != 0)
+            if(iEditUserID != 0)
             {
-                FillRegistrationForm(iEditStatus);
+                FillRegistrationForm(iEditUserID);
             }                
 		}
 		#endregion FormEvents
@@ -650,7 +650,7 @@ namespace SecurityUI
 
 			int iReturnValue = 0;
 			BusinessLayer.UsersDS.UsersRow drUsers = null;
-			if(iEditStatus == 0)
+			if(iEditUserID == 0)
 			{
 				objUserDS = new BusinessLayer.UsersDS();
 				dtUsers = objUserDS.Users;
@@ -691,7 +691,7 @@ namespace SecurityUI
 
 			try
 			{
-				if(iEditStatus != 0)
+				if(iEditUserID != 0)
 				{
 					iReturnValue = UpdateUserProfile(drUsers);
 				}
