@@ -61,12 +61,12 @@ namespace NorroVel
                     throw;
                 // Graphics.FromImage throws for indexed pixel formats, so this retry draws onto a
                 // new Bitmap with the default 32bpp ARGB format, which it accepts.
-                Bitmap oImageNull = new Bitmap(ThumbNailSize.Width, ThumbNailSize.Height);
-                graphics = Graphics.FromImage(oImageNull);
+                Bitmap oFallbackImage = new Bitmap(ThumbNailSize.Width, ThumbNailSize.Height);
+                graphics = Graphics.FromImage(oFallbackImage);
                 graphics.DrawImage(oImage, new Rectangle(0, 0, ThumbNailSize.Width, ThumbNailSize.Height));
                 if (oThumbnailImage != null)
                     oThumbnailImage.Dispose();
-                oThumbnailImage = oImageNull;
+                oThumbnailImage = oFallbackImage;
                 oThumbnailImage.Save((sOutPath + @"\" + sThumbNailFileName).Replace('\\', Path.DirectorySeparatorChar), oFormat);
                 graphics.Dispose();
                 oThumbnailImage.Dispose();
