@@ -399,7 +399,7 @@ namespace SecuritySvr
 									// Clone copies only the schema. The new row is built on a
 									// plain DataTable so it can be sent in a DataSet to the
 									// service.
-									tab=((DataTable)dsUsers.Users).Clone();
+									tab=dsUsers.Users.Clone();
 									drRow=tab.NewRow();
 									dsIXSANIXResult.Tables.Add(tab);
 								}//if add
@@ -596,7 +596,7 @@ namespace SecuritySvr
 			}
 			if (!drRow.IsPrivilegesCopiedFromNull())
 			{
-				dbCmd.AddInParameter("@PrivilegesCopiedFrom",DbType.Int32, Convert.ToInt32(drRow.PrivilegesCopiedFrom));
+				dbCmd.AddInParameter("@PrivilegesCopiedFrom",DbType.Int32, drRow.PrivilegesCopiedFrom);
 			}
 			else
 			{
