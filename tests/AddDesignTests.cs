@@ -18,7 +18,7 @@ using static Tests.FormDriver;
 namespace Tests
 {
 	/// <summary>
-	/// Part 008, the Add/Edit Order form (AddDesign) through the running web service: a new order,
+	/// OrderJobUI, the Add/Edit Order form (AddDesign) through the running web service: a new order,
 	/// its edit, the validations, and a new order from a design file (OrderJob.LoadOfmFile).
 	/// </summary>
 	public class AddDesignTests : IDisposable

@@ -11,7 +11,7 @@ using Xunit;
 
 namespace Tests
 {
-	/// <summary>Parts 002, 006, 007 and 014.</summary>
+	/// <summary>IXSANIX.ExceptionHelper, FileManager, LocalizationD and NorroVel.</summary>
 	public class BaseTests : IDisposable
 	{
 		private string sTemp = Path.Combine(Path.GetTempPath(), "ixbase" + Guid.NewGuid().ToString("N"));
@@ -42,7 +42,7 @@ namespace Tests
 			finally { Environment.SetEnvironmentVariable("LC_ALL", sOld); }
 		}
 
-		// 006 FileManager
+		// FileManager
 
 		[Fact]
 		public void CopyFileOverwritesUnlessTold()
@@ -96,7 +96,7 @@ namespace Tests
 			Assert.Equal("Normal", FileManager.FileManager.GetAttribute(TempPath("f.txt")));
 		}
 
-		// 014 NorroVel
+		// NorroVel
 
 		[Theory]
 		[InlineData("png")]
@@ -124,7 +124,7 @@ namespace Tests
 			Assert.Throws<FileNotFoundException>(() => new ThumbGenerator().CreateThumbNail(sTemp, sTemp, "none." + sExt, "tn.png", ImageFormat.Png));
 		}
 
-		// 007 LocalizationD
+		// LocalizationD
 
 		[Theory]
 		[InlineData("de_CH.UTF-8", "de-DE")]
@@ -162,7 +162,7 @@ namespace Tests
 			});
 		}
 
-		// 002 IXSANIX.ExceptionHelper
+		// IXSANIX.ExceptionHelper
 
 		[Fact]
 		public void HandleErrorRethrowsOnlyWithRaise()

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Tests
 {
-	/// <summary>Parts 003 and 005 (BusinessLayer).</summary>
+	/// <summary>BusinessLayer.</summary>
 	public class BusinessLayerTests
 	{
 		private static string Unique(string sPrefix)

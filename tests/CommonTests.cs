@@ -12,7 +12,7 @@ using Xunit;
 
 namespace Tests
 {
-	/// <summary>Part 001 on the real databases.</summary>
+	/// <summary>CommonComponents on the real databases.</summary>
 	public class CommonTests : IDisposable
 	{
 		private string sRoot = Path.Combine(Path.GetTempPath(), "ixcommon" + Guid.NewGuid().ToString("N"));

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Tests
 {
-	/// <summary>Part 004: production events through Event's own code on the local database.</summary>
+	/// <summary>EventMgmt: production events through Event's own code on the local database.</summary>
 	public class EventTests
 	{
 		private string sMachine = "T" + Guid.NewGuid().ToString("N").Substring(0, 16);

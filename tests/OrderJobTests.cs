@@ -13,7 +13,7 @@ using static Tests.FormDriver;
 namespace Tests
 {
 	/// <summary>
-	/// Part 008: the OrderJob COM class and the Order Details form, through the running web service.
+	/// OrderJobUI: the OrderJob COM class and the Order Details form, through the running web service.
 	/// </summary>
 	public class OrderJobTests
 	{

@@ -13,7 +13,7 @@ using static Tests.FormDriver;
 
 namespace Tests
 {
-	/// <summary>Part 009: orders, line items, jobs and garment types on the central database.</summary>
+	/// <summary>QueueMgmt: orders, line items, jobs and garment types on the central database.</summary>
 	public class QueueMgmtTests
 	{
 		private Queuemanagement objQueue = new Queuemanagement();

@@ -13,7 +13,7 @@ using Xunit;
 
 namespace Tests
 {
-	/// <summary>Parts 010 and 011: the reports computed from events logged through EventMgmt.</summary>
+	/// <summary>ReportsSvr and ReportUI: the reports computed from events logged through EventMgmt.</summary>
 	public class ReportsTests
 	{
 		// A day of the 1990s and machine names of this run alone.

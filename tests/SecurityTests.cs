@@ -10,7 +10,7 @@ using static Tests.FormDriver;
 
 namespace Tests
 {
-	/// <summary>Parts 012 and 013: the login check, the login dialog, the user list and form.</summary>
+	/// <summary>SecuritySvr and SecurityUI: the login check, the login dialog, the user list and form.</summary>
 	public class SecurityTests
 	{
 		private static Hashtable htMessages = common::CommonComponents.Common.GetMessagesHashTableForDeskTop("strings", Application.StartupPath, "en-US");

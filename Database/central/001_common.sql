@@ -1,4 +1,4 @@
--- Part 001 CommonComponents: procedures of the central database (Common.cs, Cultures.cs,
+-- CommonComponents: procedures of the central database (Common.cs, Cultures.cs,
 -- EventTypes.cs, OrderStatus.cs, Scheduler.cs). A parameter named like a column wins over the
 -- column, so columns are always written with their table's alias.
 

@@ -1,4 +1,4 @@
--- Parts 003/005 BusinessLayer: procedures of the central database (ArchiveSettings.cs,
+-- BusinessLayer: procedures of the central database (ArchiveSettings.cs,
 -- PurgeSettings.cs, PlantSettings.cs, BRANELORSettings.cs, Role.cs, User.cs). GetPlant is in
 -- 001_common.sql. A parameter named like a column wins over the column, so columns are always
 -- written with their table's alias.

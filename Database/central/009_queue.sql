@@ -1,4 +1,4 @@
--- Part 009 QueueMgmt: procedures of the central database (Queuemanagement.cs, GarmentType.cs,
+-- QueueMgmt: procedures of the central database (Queuemanagement.cs, GarmentType.cs,
 -- GarmentView.cs). A parameter named like a column wins over the column, so columns are always
 -- written with their table's alias. Localized names fall back to culture 1.
 -- Result columns are those of the typed tables of QueueMgmt.OrderJobDS.

@@ -1,4 +1,4 @@
--- Part 001 CommonComponents: procedures of the local database (Common.cs, Cultures.cs; getUserRights
+-- CommonComponents: procedures of the local database (Common.cs, Cultures.cs; getUserRights
 -- is also called on it by SecuritySvr). Columns are written with their table's alias, since a
 -- parameter named like a column wins over the column.
 

@@ -1,4 +1,4 @@
--- Parts 003/005 BusinessLayer: procedures of the local database (Role.cs GetPrivileges and
+-- BusinessLayer: procedures of the local database (Role.cs GetPrivileges and
 -- User.cs with bIXSANIX false; Security.cs's synchronisation calls AddUser/UpdateUser here too).
 -- The same as in Database/central/003_business.sql. A parameter named like a column wins over the
 -- column, so columns are always written with their table's alias.
