@@ -52,7 +52,7 @@ namespace BusinessLayer
 				objCommand.Connection = objConnection;
 				objCommand.CommandText="DeleteSettings";
 				// 1 is the value of @Purge (the purge settings).
-				objCommand.Parameters.AddWithValue("@Purge",(object)1);
+				objCommand.Parameters.AddWithValue("@Purge",1);
 				MySqlParameter errMsgKeyParam1 = new MySqlParameter("@ErrorMsgKey",MySqlDbType.Int32);
 				errMsgKeyParam1.Direction = ParameterDirection.Output;
 				objCommand.Parameters.Add(errMsgKeyParam1);
