@@ -24,8 +24,7 @@ namespace BusinessLayer
 			ConfigDS ds = new ConfigDS();
 			// Rows are loaded into the Plants table of a new typed dataset.
 			db.LoadDataSet(dbCommand,ds,"Plants");
-			ConfigDS.PlantsDataTable dt=ds.Plants;
-			return dt;
+			return ds.Plants;
 		}
 		/// <summary>
 		/// Update Plant data
