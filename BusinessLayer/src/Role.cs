@@ -18,7 +18,7 @@ namespace BusinessLayer
         {
             IXSANIX.Data.Database myDatabase = IXSANIX.Data.DatabaseFactory.CreateDatabase();
             string strSPName = "AddRole";
-            IXSANIX.Data.DBCommandWrapper dbCommand = (IXSANIX.Data.DBCommandWrapper)myDatabase.GetStoredProcCommandWrapper(strSPName);
+            IXSANIX.Data.DBCommandWrapper dbCommand = myDatabase.GetStoredProcCommandWrapper(strSPName);
             // A missing description is sent as DBNull so the parameter is always supplied.
             if (!drRow.IsRoleDescriptionNull())
             {
@@ -53,7 +53,7 @@ namespace BusinessLayer
         {
             IXSANIX.Data.Database myDatabase = IXSANIX.Data.DatabaseFactory.CreateDatabase();
             string strSPName = "UpdateRole";
-            IXSANIX.Data.DBCommandWrapper dbCommand = (IXSANIX.Data.DBCommandWrapper)myDatabase.GetStoredProcCommandWrapper(strSPName);
+            IXSANIX.Data.DBCommandWrapper dbCommand = myDatabase.GetStoredProcCommandWrapper(strSPName);
             dbCommand.AddInParameter("@RoleID", System.Data.DbType.Int32, drRow.RoleID);
             if (!drRow.IsRoleDescriptionNull())
             {
@@ -83,7 +83,7 @@ namespace BusinessLayer
         {
             IXSANIX.Data.Database myDatabase = IXSANIX.Data.DatabaseFactory.CreateDatabase();
             string strSPName = "DeleteRole";
-            IXSANIX.Data.DBCommandWrapper dbCommand = (IXSANIX.Data.DBCommandWrapper)myDatabase.GetStoredProcCommandWrapper(strSPName);
+            IXSANIX.Data.DBCommandWrapper dbCommand = myDatabase.GetStoredProcCommandWrapper(strSPName);
             // Several role ids travel together in this one string. The procedure does the
             // splitting.
             dbCommand.AddInParameter("@strRoleIDs", System.Data.DbType.String, strRoleids);
@@ -112,7 +112,7 @@ namespace BusinessLayer
             else
                 myDatabase = IXSANIX.Data.DatabaseFactory.CreateDatabase("LocalDataAccess");
             string strSPName = "GetPrivileges";
-            IXSANIX.Data.DBCommandWrapper dbCommand = (IXSANIX.Data.DBCommandWrapper)myDatabase.GetStoredProcCommandWrapper(strSPName);
+            IXSANIX.Data.DBCommandWrapper dbCommand = myDatabase.GetStoredProcCommandWrapper(strSPName);
             if (!bIXSANIX)
                 dbCommand.AddInParameter("@IsIXSANIXPrivilege", System.Data.DbType.Boolean, false);
             else
@@ -131,7 +131,7 @@ namespace BusinessLayer
             System.Data.DataSet dsRoleNames = new System.Data.DataSet();
             IXSANIX.Data.Database myDatabase = IXSANIX.Data.DatabaseFactory.CreateDatabase();
             string strSPName = "GetAllRole";
-            IXSANIX.Data.DBCommandWrapper dbCommand = (IXSANIX.Data.DBCommandWrapper)myDatabase.GetStoredProcCommandWrapper(strSPName);
+            IXSANIX.Data.DBCommandWrapper dbCommand = myDatabase.GetStoredProcCommandWrapper(strSPName);
             dsRoleNames = myDatabase.ExecuteDataSet(dbCommand);
             // Only the first result table is returned. If the procedure returns no result set,
             // Tables[0] throws.
@@ -148,7 +148,7 @@ namespace BusinessLayer
             System.Data.DataSet dsRoleDetails = new System.Data.DataSet();
             IXSANIX.Data.Database myDatabase = IXSANIX.Data.DatabaseFactory.CreateDatabase();
             string strSPName = "GetRoleDetails";
-            IXSANIX.Data.DBCommandWrapper dbCommand = (IXSANIX.Data.DBCommandWrapper)myDatabase.GetStoredProcCommandWrapper(strSPName);
+            IXSANIX.Data.DBCommandWrapper dbCommand = myDatabase.GetStoredProcCommandWrapper(strSPName);
             // RoleID is sent as Int16 here, so ids above 32767 do not fit.
             dbCommand.AddInParameter("@RoleID", System.Data.DbType.Int16, RoleID);
             dsRoleDetails = myDatabase.ExecuteDataSet(dbCommand);

@@ -152,9 +152,7 @@ namespace BusinessLayer
             }
             if (!drRow.IsPrivilegesCopiedFromNull())
             {
-                // PrivilegesCopiedFrom is converted to Int32 explicitly to match the DbType.Int32
-                // declaration.
-                myCommand.AddInParameter("@PrivilegesCopiedFrom", DbType.Int32, Convert.ToInt32(drRow.PrivilegesCopiedFrom));
+                myCommand.AddInParameter("@PrivilegesCopiedFrom", DbType.Int32, drRow.PrivilegesCopiedFrom);
             }
             else
             {
