@@ -101,7 +101,7 @@ namespace BusinessLayer
         /// <summary>
         /// Gets the privileges from the database
         /// </summary>
-        public System.Data.DataSet GetPrivileges(int CutlureID, bool bIXSANIX)
+        public System.Data.DataSet GetPrivileges(int iCultureID, bool bIXSANIX)
         {
             System.Data.DataSet dsPrivileges = new System.Data.DataSet();
             IXSANIX.Data.Database myDatabase;
@@ -118,7 +118,7 @@ namespace BusinessLayer
             else
                 dbCommand.AddInParameter("@IsIXSANIXPrivilege", System.Data.DbType.Boolean, true);
             // CultureID is sent as Int16, so only values from -32768 to 32767 fit.
-            dbCommand.AddInParameter("@CultureID", System.Data.DbType.Int16, CutlureID);
+            dbCommand.AddInParameter("@CultureID", System.Data.DbType.Int16, iCultureID);
             dsPrivileges = myDatabase.ExecuteDataSet(dbCommand);
             return dsPrivileges;
         }
