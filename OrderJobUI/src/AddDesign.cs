@@ -1192,7 +1192,7 @@ namespace OrderJobUI
 
 					// Create new DataGridTableStyle to access the specific columsn
 					DataGridTableStyle oGridColumn = new DataGridTableStyle();
-					oGridColumn.MappingName = dtSizeQty.TableName.ToString();
+					oGridColumn.MappingName = dtSizeQty.TableName;
         
 					// Size Name field
 					DataGridTextBoxColumn dgtbSizeName = new DataGridTextBoxColumn();
@@ -1310,13 +1310,13 @@ namespace OrderJobUI
 					cmbPriority.DataSource=dtPriority;				
 					cmbPriority.DisplayMember="Name";
 					cmbPriority.ValueMember="PriorityID";
-					cmbPriority.SelectedValue=Convert.ToInt32(oOrderRow.PriorityID);
+					cmbPriority.SelectedValue=oOrderRow.PriorityID;
 
 					dtOrderStatus = oIxsanixData.GetOrderStatusCount(iCultureID,CommonComponents.Cryptography.Encrypt("SERVICE_KEY_PLACEHOLDER")).Tables[0];
 					cmbOrderStatus.DataSource=dtOrderStatus;					
 					cmbOrderStatus.DisplayMember="StatusName";
 					cmbOrderStatus.ValueMember="Status";
-					cmbOrderStatus.SelectedValue =Convert.ToInt32(oOrderRow.StatusID);
+					cmbOrderStatus.SelectedValue =oOrderRow.StatusID;
 					cmbOrderStatus.Enabled=false;
 					
 					// Add "<New>" Element to LineItem table
@@ -1778,7 +1778,7 @@ namespace OrderJobUI
 						picGarmentImage.Image=null;
 
 						System.Windows.Forms.DataGridTableStyle oGridColumn = new System.Windows.Forms.DataGridTableStyle();
-						oGridColumn.MappingName = dtOrderQtyDataTable.TableName.ToString();
+						oGridColumn.MappingName = dtOrderQtyDataTable.TableName;
 						// Size Name field
 						DataGridTextBoxColumn dgtbSizeName = new System.Windows.Forms.DataGridTextBoxColumn();
 						dgtbSizeName.MappingName = "SizeName";
@@ -1938,7 +1938,7 @@ namespace OrderJobUI
                                     // restores it so its ID can be passed to the delete call, and
                                     // Delete then marks it again.
                                     oOrderQtyRow.RejectChanges();
-                                    oIxsanixData.DeleteLineItemSizeQty(Convert.ToInt32(oOrderQtyRow.OrderLineItemSizeQtyID),CommonComponents.Cryptography.Encrypt("SERVICE_KEY_PLACEHOLDER"));
+                                    oIxsanixData.DeleteLineItemSizeQty(oOrderQtyRow.OrderLineItemSizeQtyID,CommonComponents.Cryptography.Encrypt("SERVICE_KEY_PLACEHOLDER"));
 
 							        oOrderQtyRow.Delete();
 						        }
@@ -2058,7 +2058,7 @@ namespace OrderJobUI
 				dtSizeQty.Rows.Clear();
 				dgSizeQuantity.TableStyles.Clear();
 				System.Windows.Forms.DataGridTableStyle oGridColumn = new System.Windows.Forms.DataGridTableStyle();
-				oGridColumn.MappingName = dtSizeQty.TableName.ToString();
+				oGridColumn.MappingName = dtSizeQty.TableName;
 				// Size Name field
 				DataGridTextBoxColumn dgtbSizeName = new System.Windows.Forms.DataGridTextBoxColumn();
 				dgtbSizeName.MappingName = "SizeName";
@@ -2081,7 +2081,7 @@ namespace OrderJobUI
 			// A null or 0 value means the placeholder, which has no details or jobs to load.
 			if (cmbGarment.SelectedValue != null && Convert.ToInt32(cmbGarment.SelectedValue) != 0)
 			{
-				if (Convert.ToInt32(cmbGarment.Items.Count) == 2)
+				if (cmbGarment.Items.Count == 2)
 				{
 					lblJobID.Text="0";
 				}
@@ -2142,7 +2142,7 @@ namespace OrderJobUI
 
 				// Create new DataGridTableStyle to access the specific columsn
 				DataGridTableStyle oGridColumn = new DataGridTableStyle();
-				oGridColumn.MappingName = dtSizeQty.TableName.ToString();
+				oGridColumn.MappingName = dtSizeQty.TableName;
         
 				// Size Name field
 				DataGridTextBoxColumn dgtbSizeName = new DataGridTextBoxColumn();
@@ -2293,7 +2293,7 @@ namespace OrderJobUI
 					byte[] fileData = oIxsanixData.GetFile(dr.GarmentImageName,CommonComponents.Cryptography.Encrypt("SERVICE_KEY_PLACEHOLDER"),"Garment");
 					string sResult= Path.GetExtension(dr.GarmentImageName);
 					oCommonComponentsHelper.ByteToImage(l_iJobID,fileData,sResult);
-					if(!dr.IsStitchCountNull())iStichCount = (int)dr.StitchCount;
+					if(!dr.IsStitchCountNull())iStichCount = dr.StitchCount;
 					if(!dr.IsDesignHeightNull())iDsHeight = Convert.ToInt32(dr.DesignHeight);
 					if(!dr.IsDesignWidthNull())iDsWidth = Convert.ToInt32(dr.DesignWidth);
                     txtGarmentImages.Text = dr.GarmentImageName;
@@ -2597,7 +2597,7 @@ namespace OrderJobUI
 
                 dtSizeQty.Rows.Clear();
 				System.Windows.Forms.DataGridTableStyle oGridColumn = new System.Windows.Forms.DataGridTableStyle();
-				oGridColumn.MappingName = dtSizeQty.TableName.ToString();
+				oGridColumn.MappingName = dtSizeQty.TableName;
         
 				// Size Name field
 				DataGridTextBoxColumn dgtbSizeName = new System.Windows.Forms.DataGridTextBoxColumn();
@@ -2836,10 +2836,10 @@ namespace OrderJobUI
                 // Maps the design box's on-screen offset back to garment image pixels. Example: a
                 // 960-px-wide image shown in a 240-px box gives 960/240 = 4, so a design box 30 px
                 // right of the garment box's left edge lands at x = 120 in the full image.
-                sMerge[iIndex,3]=((double.Parse(sMerge[0,1])/picGarmentImage.Width) * int.Parse((picBoxDesign.Left - picGarmentImage.Left).ToString())).ToString();
+                sMerge[iIndex,3]=((double.Parse(sMerge[0,1])/picGarmentImage.Width) * (picBoxDesign.Left - picGarmentImage.Left)).ToString();
                 // Same mapping for the vertical offset. Example: an image 776 px high in a 194-px
                 // box gives 776/194 = 4, so a 10-px offset becomes y = 40.
-                sMerge[iIndex,4]=((double.Parse(sMerge[0,2])/picGarmentImage.Height) * int.Parse((picBoxDesign.Top - picGarmentImage.Top).ToString())).ToString();
+                sMerge[iIndex,4]=((double.Parse(sMerge[0,2])/picGarmentImage.Height) * (picBoxDesign.Top - picGarmentImage.Top)).ToString();
             }
             catch(Exception ex)
             {
@@ -3098,7 +3098,7 @@ namespace OrderJobUI
 					iGarmentHeight = l_objImage.Height;
 
 				}
-				if(bTrackImage == true && Convert.ToInt32(cmbGarmentView.SelectedIndex) == 0)
+				if(bTrackImage == true && cmbGarmentView.SelectedIndex == 0)
 				{
 					if(picGarmentImage.Image != null)
 					{

@@ -332,7 +332,7 @@ namespace OrderJobUI
 							System.IO.File.Copy(sOfmFilePath,sTempPath+"\\"+System.IO.Path.GetFileName(sOfmFilePath),true);
 							GetDesignDetails(sOfmFilePath,sTempPath+"\\");
 							System.Drawing.Image objThumbnail= System.Drawing.Image.FromFile((sTempPath+"\\tn_"+System.IO.Path.GetFileNameWithoutExtension(sOfmFilePath)+".png").Replace('\\', System.IO.Path.DirectorySeparatorChar));
-							AddDesign objAddD = new AddDesign("New Order",0, Convert.ToInt32(objSecurity.UserID));
+							AddDesign objAddD = new AddDesign("New Order",0, objSecurity.UserID);
 							objAddD.picBoxDesign.Image =objThumbnail;
 			
 
@@ -378,7 +378,7 @@ namespace OrderJobUI
 						System.IO.File.Copy(sOfmFilePath,sTempPath+"\\"+System.IO.Path.GetFileName(sOfmFilePath),true);
 						GetDesignDetails(sOfmFilePath,sTempPath+"\\");
 						System.Drawing.Image objThumbnail= System.Drawing.Image.FromFile((sTempPath+"\\tn_"+System.IO.Path.GetFileNameWithoutExtension(sOfmFilePath)+".png").Replace('\\', System.IO.Path.DirectorySeparatorChar));
-						AddDesign objAddD = new AddDesign("New Order",0, Convert.ToInt32(iUserID));
+						AddDesign objAddD = new AddDesign("New Order",0, iUserID);
 						objAddD.picBoxDesign.Image =objThumbnail;
 			
 
