@@ -1762,7 +1762,7 @@ namespace OrderJobUI
 					else
 					{ 
 
-						bool success=ImagetoByte(txtDesignName.Text,txtGarmentImages.Text,"New",iJobID);
+						ImagetoByte(txtDesignName.Text,txtGarmentImages.Text,"New",iJobID);
                         
                         ClearControlValue();
                         txtOrderCode.Text="";
@@ -1867,7 +1867,7 @@ namespace OrderJobUI
 							}
 							else
 							{
-								bool success=ImagetoByte(txtDesignName.Text,txtGarmentImages.Text,"New",iJobID);
+								ImagetoByte(txtDesignName.Text,txtGarmentImages.Text,"New",iJobID);
 							}							
 						}
 						oOrderDS = oIxsanixData.GetJobsForLineItem(iNewLineItem,iCultureID,CommonComponents.Cryptography.Encrypt("SERVICE_KEY_PLACEHOLDER"));
@@ -1969,7 +1969,7 @@ namespace OrderJobUI
 								}
 								else
 								{
-									bool success=ImagetoByte(txtDesignName.Text,txtGarmentImages.Text,"New",iJobID);									
+									ImagetoByte(txtDesignName.Text,txtGarmentImages.Text,"New",iJobID);									
 								}
 							}
 							
@@ -2885,7 +2885,6 @@ namespace OrderJobUI
         /// </summary>
         bool ImagetoByte(string l_sDesignName,string sGarmentName,string sPurpose,int l_iJobID)
         {
-            bool success=true;
             try
             {
                 // "New" always runs. "Update" runs only when both a garment file and a design file
@@ -2900,17 +2899,17 @@ namespace OrderJobUI
                     string MergedGarmentFile=oQSVR.ImageMerging(GetMergedData(),System.Windows.Forms.Application.StartupPath+"\\Temp\\"+l_iJobID+".png",System.Drawing.Imaging.ImageFormat.Png);
                     NorroVel.ThumbGenerator oTSG=new NorroVel.ThumbGenerator();
                     oTSG.GenerateThumbNail(System.IO.Path.GetDirectoryName(MergedGarmentFile),System.IO.Path.GetFileName(MergedGarmentFile),System.IO.Path.GetDirectoryName(MergedGarmentFile),"tn_",50,50);
-                    bool sucesslog1=oIxsanixData.SaveFile(GetBinaryData(System.Windows.Forms.Application.StartupPath+"\\Temp\\tn_"+l_iJobID+".png"),"tn_"+l_iJobID.ToString()+".png",CommonComponents.Cryptography.Encrypt("SERVICE_KEY_PLACEHOLDER"),"Garment");
-                    bool sucesslog2=oIxsanixData.SaveFile(GetBinaryData(MergedGarmentFile),l_iJobID.ToString()+".png",CommonComponents.Cryptography.Encrypt("SERVICE_KEY_PLACEHOLDER"),"Garment");
-                    bool sucesslog3=oIxsanixData.SaveFile(GetBinaryData(System.Windows.Forms.Application.StartupPath+"\\Temp\\"+l_sDesignName),l_iJobID.ToString()+Path.GetExtension(l_sDesignName),CommonComponents.Cryptography.Encrypt("SERVICE_KEY_PLACEHOLDER"),"DesignFile");
+                    oIxsanixData.SaveFile(GetBinaryData(System.Windows.Forms.Application.StartupPath+"\\Temp\\tn_"+l_iJobID+".png"),"tn_"+l_iJobID.ToString()+".png",CommonComponents.Cryptography.Encrypt("SERVICE_KEY_PLACEHOLDER"),"Garment");
+                    oIxsanixData.SaveFile(GetBinaryData(MergedGarmentFile),l_iJobID.ToString()+".png",CommonComponents.Cryptography.Encrypt("SERVICE_KEY_PLACEHOLDER"),"Garment");
+                    oIxsanixData.SaveFile(GetBinaryData(System.Windows.Forms.Application.StartupPath+"\\Temp\\"+l_sDesignName),l_iJobID.ToString()+Path.GetExtension(l_sDesignName),CommonComponents.Cryptography.Encrypt("SERVICE_KEY_PLACEHOLDER"),"DesignFile");
                     // Image.FromFile keeps its source file open until the image is disposed. The
                     // design preview is released here before its PNG is read and uploaded.
                     Image l_objImage=picBoxDesign.Image;
                     picBoxDesign.Image=null;
                     l_objImage.Dispose();
                     l_objImage=null;
-                    bool sucesslog4=oIxsanixData.SaveFile(GetBinaryData(System.Windows.Forms.Application.StartupPath+"\\Temp\\"+Path.GetFileNameWithoutExtension(l_sDesignName)+".png"),l_iJobID.ToString()+".png",CommonComponents.Cryptography.Encrypt("SERVICE_KEY_PLACEHOLDER"),"DesignImage");
-                    bool sucesslog5=oIxsanixData.SaveFile(GetBinaryData(System.Windows.Forms.Application.StartupPath+"\\Temp\\tn_"+Path.GetFileNameWithoutExtension(l_sDesignName)+".png"),"tn_"+l_iJobID.ToString()+".png",CommonComponents.Cryptography.Encrypt("SERVICE_KEY_PLACEHOLDER"),"DesignImage");
+                    oIxsanixData.SaveFile(GetBinaryData(System.Windows.Forms.Application.StartupPath+"\\Temp\\"+Path.GetFileNameWithoutExtension(l_sDesignName)+".png"),l_iJobID.ToString()+".png",CommonComponents.Cryptography.Encrypt("SERVICE_KEY_PLACEHOLDER"),"DesignImage");
+                    oIxsanixData.SaveFile(GetBinaryData(System.Windows.Forms.Application.StartupPath+"\\Temp\\tn_"+Path.GetFileNameWithoutExtension(l_sDesignName)+".png"),"tn_"+l_iJobID.ToString()+".png",CommonComponents.Cryptography.Encrypt("SERVICE_KEY_PLACEHOLDER"),"DesignImage");
                 }
                 else if(sPurpose=="Update")
                 {
@@ -2924,17 +2923,17 @@ namespace OrderJobUI
                         NorroVel.ThumbGenerator oTSG=new NorroVel.ThumbGenerator();
                         oTSG.GenerateThumbNail(System.IO.Path.GetDirectoryName(MergedGarmentFile),System.IO.Path.GetFileName(MergedGarmentFile),System.IO.Path.GetDirectoryName(MergedGarmentFile),"tn_",50,50);
 
-                        bool sucesslog1=oIxsanixData.SaveFile(GetBinaryData(System.Windows.Forms.Application.StartupPath+"\\Temp\\tn_"+l_iJobID+".png"),"tn_"+l_iJobID.ToString()+".png",CommonComponents.Cryptography.Encrypt("SERVICE_KEY_PLACEHOLDER"),"Garment");
-                        bool sucesslog2=oIxsanixData.SaveFile(GetBinaryData(MergedGarmentFile),l_iJobID.ToString()+".png",CommonComponents.Cryptography.Encrypt("SERVICE_KEY_PLACEHOLDER"),"Garment");
-                        bool sucesslog3=oIxsanixData.SaveFile(GetBinaryData(System.Windows.Forms.Application.StartupPath+"\\Temp\\"+l_sDesignName),l_iJobID.ToString()+Path.GetExtension(l_sDesignName),CommonComponents.Cryptography.Encrypt("SERVICE_KEY_PLACEHOLDER"),"DesignFile");
+                        oIxsanixData.SaveFile(GetBinaryData(System.Windows.Forms.Application.StartupPath+"\\Temp\\tn_"+l_iJobID+".png"),"tn_"+l_iJobID.ToString()+".png",CommonComponents.Cryptography.Encrypt("SERVICE_KEY_PLACEHOLDER"),"Garment");
+                        oIxsanixData.SaveFile(GetBinaryData(MergedGarmentFile),l_iJobID.ToString()+".png",CommonComponents.Cryptography.Encrypt("SERVICE_KEY_PLACEHOLDER"),"Garment");
+                        oIxsanixData.SaveFile(GetBinaryData(System.Windows.Forms.Application.StartupPath+"\\Temp\\"+l_sDesignName),l_iJobID.ToString()+Path.GetExtension(l_sDesignName),CommonComponents.Cryptography.Encrypt("SERVICE_KEY_PLACEHOLDER"),"DesignFile");
 
-                        bool sucesslog4=oIxsanixData.SaveFile(GetBinaryData(System.Windows.Forms.Application.StartupPath+"\\Temp\\"+Path.GetFileNameWithoutExtension(l_sDesignName)+".png"),l_iJobID.ToString()+".png",CommonComponents.Cryptography.Encrypt("SERVICE_KEY_PLACEHOLDER"),"DesignImage");
+                        oIxsanixData.SaveFile(GetBinaryData(System.Windows.Forms.Application.StartupPath+"\\Temp\\"+Path.GetFileNameWithoutExtension(l_sDesignName)+".png"),l_iJobID.ToString()+".png",CommonComponents.Cryptography.Encrypt("SERVICE_KEY_PLACEHOLDER"),"DesignImage");
                         Image l_objImage=picBoxDesign.Image;
                         picBoxDesign.Image=null;
                         if(l_objImage!=null)
                             l_objImage.Dispose();
                         l_objImage=null;
-                        bool sucesslog5=oIxsanixData.SaveFile(GetBinaryData(System.Windows.Forms.Application.StartupPath+"\\Temp\\tn_"+Path.GetFileNameWithoutExtension(l_sDesignName)+".png"),"tn_"+l_iJobID.ToString()+".png",CommonComponents.Cryptography.Encrypt("SERVICE_KEY_PLACEHOLDER"),"DesignImage");
+                        oIxsanixData.SaveFile(GetBinaryData(System.Windows.Forms.Application.StartupPath+"\\Temp\\tn_"+Path.GetFileNameWithoutExtension(l_sDesignName)+".png"),"tn_"+l_iJobID.ToString()+".png",CommonComponents.Cryptography.Encrypt("SERVICE_KEY_PLACEHOLDER"),"DesignImage");
                     }
                 }
             }
@@ -2944,7 +2943,7 @@ namespace OrderJobUI
                 System.Windows.Forms.MessageBox.Show(ex.Message);
                 return false;
             }
-            return success;
+            return true;
         }
         /// <summary>
         /// Clears every TextBox inside group boxes on the tab pages. Text boxes placed directly on
@@ -3023,7 +3022,6 @@ namespace OrderJobUI
 					tnOrder = new TreeNode();
 					tnOrder.Text = drOrderRow["OrderCode"].ToString();
 					tnOrder.Tag = Convert.ToInt32(drOrderRow["OrderID"].ToString());
-					string t = drOrderRow["BarCode"].ToString();
 					tnOrder.SelectedImageIndex = 0;
                     objLoadOrder.tvOrder.Nodes.Add(tnOrder);
 					if (iOrderID == Convert.ToInt32(drOrderRow["OrderID"]))

@@ -886,7 +886,6 @@ namespace OrderJobUI
 					// OrderLineItemID. tvOrder_AfterSelect unboxes both with a cast to int, so the
 					// column must be a 32-bit int.
 					tnOrder.Tag = Convert.ToInt32(dr["OrderID"].ToString());
-					string Barcode = dr["BarCode"].ToString();
 					tnOrder.SelectedImageIndex=0;						
 					tvOrder.Nodes.Add(tnOrder);
 					//Second level Node which is LineItem
@@ -1094,24 +1093,22 @@ namespace OrderJobUI
 						{				
 							foreach(DataRow dr in SearchDS.Tables["Orders"].Rows  )
 							{
-								DataRow dr1 = dr;
-								int i = Convert.ToInt32(dr1["OrderID"].ToString()) ;
+								int i = Convert.ToInt32(dr["OrderID"].ToString()) ;
 								foreach(TreeNode tnbackNode in this.tvOrder.Nodes)
 								{
-									TreeNode tnbackNode1 = tnbackNode;
-									int iback = Convert.ToInt32(tnbackNode1.Tag);
-									if(this.tvOrder.TopNode.IsSelected==true&& this.tvOrder.TopNode == tnbackNode1 && i !=iback )
+									int iback = Convert.ToInt32(tnbackNode.Tag);
+									if(this.tvOrder.TopNode.IsSelected==true&& this.tvOrder.TopNode == tnbackNode && i !=iback )
 									{
-										tnbackNode1.SelectedImageIndex= 0;
+										tnbackNode.SelectedImageIndex= 0;
 									}	
-									if( this.tvOrder.TopNode == tnbackNode1&& iback == i)
+									if( this.tvOrder.TopNode == tnbackNode&& iback == i)
 									{	
-										tnbackNode1.ImageIndex = 2;
+										tnbackNode.ImageIndex = 2;
 										break;
 									}
-									else if( this.tvOrder.TopNode != tnbackNode1&& iback == i)
+									else if( this.tvOrder.TopNode != tnbackNode&& iback == i)
 									{	
-											tnbackNode1.ImageIndex = 2;
+											tnbackNode.ImageIndex = 2;
 											break;
 									}
 								}
@@ -1130,24 +1127,22 @@ namespace OrderJobUI
 						{				
 							foreach(DataRow dr in SearchDS.Tables["Orders"].Rows  )
 							{
-								DataRow dr1 = dr;
-								int i = Convert.ToInt32(dr1["OrderID"].ToString()) ;
+								int i = Convert.ToInt32(dr["OrderID"].ToString()) ;
 								foreach(TreeNode tnbackNode in this.tvOrder.Nodes)
 								{
-									TreeNode tnbackNode1 = tnbackNode;
-									int iback = Convert.ToInt32(tnbackNode1.Tag);
-									if(this.tvOrder.TopNode.IsSelected==true&& this.tvOrder.TopNode == tnbackNode1 && i !=iback )
+									int iback = Convert.ToInt32(tnbackNode.Tag);
+									if(this.tvOrder.TopNode.IsSelected==true&& this.tvOrder.TopNode == tnbackNode && i !=iback )
 									{
-										tnbackNode1.SelectedImageIndex= 0;
+										tnbackNode.SelectedImageIndex= 0;
 									}	
-									if(this.tvOrder.TopNode == tnbackNode1&& iback == i)
+									if(this.tvOrder.TopNode == tnbackNode&& iback == i)
 									{	
-										tnbackNode1.ImageIndex = 2;
+										tnbackNode.ImageIndex = 2;
 										break;
 									}
-									else if( this.tvOrder.TopNode != tnbackNode1&& iback == i)
+									else if( this.tvOrder.TopNode != tnbackNode&& iback == i)
 									{	
-										tnbackNode1.ImageIndex = 2;
+										tnbackNode.ImageIndex = 2;
 										break;
 									}
 								}
@@ -1197,9 +1192,8 @@ namespace OrderJobUI
 					oOrderJobDS= oIxsanixData.GetLineItemsForOrder(sNode,1,Cryptography.Encrypt("SERVICE_KEY_PLACEHOLDER"));
 					
 					this.GetOrderDetails(oOrderJobDS.OrderLineItems);
-					foreach(Object node in tvOrder.Nodes)
+					foreach(TreeNode node1 in tvOrder.Nodes)
 					{
-						TreeNode node1 = (TreeNode)node;
 						if(sNode.ToString() != node1.Tag.ToString() )
 						{
 							if(node1.ImageIndex != 0)

@@ -265,7 +265,7 @@ namespace OrderJobUI
 						CommonComponents.Common.LogEntry("Updating Job Status");
 						AlvoNo.IxsanixData objIxsanix1 = new OrderJobUI.AlvoNo.IxsanixData();
 						objIxsanix1.Url = CommonComponents.Common.GetIxsanixWSURL();
-						string sUpdatedStatus = objIxsanix1.UpdateJobStatus(iJobID, CommonComponents.Cryptography.Encrypt("SERVICE_PASSKEY_PLACEHOLDER"));
+						objIxsanix1.UpdateJobStatus(iJobID, CommonComponents.Cryptography.Encrypt("SERVICE_PASSKEY_PLACEHOLDER"));
 						CommonComponents.Common.LogEntry("Updating Job Status Completed");
 					}
 				}
@@ -576,8 +576,7 @@ namespace OrderJobUI
 			AlvoNo.IxsanixData objIxsanix = new OrderJobUI.AlvoNo.IxsanixData();
 
 			objIxsanix.Url = CommonComponents.Common.GetIxsanixWSURL();
-			int iMileriaUserID = objIxsanix.CheckSyncStatus(iSyncID,CommonComponents.Cryptography.Encrypt("SERVICE_PASSKEY_PLACEHOLDER"));
-			return iMileriaUserID ;
+			return objIxsanix.CheckSyncStatus(iSyncID,CommonComponents.Cryptography.Encrypt("SERVICE_PASSKEY_PLACEHOLDER"));
 		}
 
 		/// <summary>
@@ -587,8 +586,7 @@ namespace OrderJobUI
 		{
 			SecuritySvr.Security objSecurity = new SecuritySvr.Security();
 		
-			int iLocalSynchID = objSecurity.GetSyncID(iUserID);
-			return iLocalSynchID ;
+			return objSecurity.GetSyncID(iUserID);
 		}
 
 
