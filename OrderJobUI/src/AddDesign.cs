@@ -1738,7 +1738,7 @@ namespace OrderJobUI
                     dtJobsDataRow.SewnQuantity= 0;
 					dtJobsDataRow.ExpectedQuantity=iExpectedQuantity;
 					dtJobsDataRow.OrderLineItemID = 0;
-					dtJobsDataRow.ServiceID=1;
+					dtJobsDataRow.ServiceID=(int)CommonComponents.Constants.Services.Embroidery;
 					dtJobsDataRow.PlantID=1;
 					dtJobsDataRow.Origin = "AOS";
 					dtJobsDataRow.CompletionDate=System.DateTime.Now;
@@ -2450,7 +2450,7 @@ namespace OrderJobUI
 				dr.GarmentTypeViewMappingID =System.Convert.ToInt32(cmbGarmentView.SelectedValue);
 				dr.PlantID =1;
 				dr.BarCode ="002020";
-				dr.ServiceID =1;
+				dr.ServiceID =(int)CommonComponents.Constants.Services.Embroidery;
 				dr.Origin = "AOS";
 				// Import, completion and created dates are fixed values, not the current time.
 				dr.ImportDate= System.Convert.ToDateTime("01/01/2006");

@@ -988,8 +988,7 @@ namespace OrderJobUI
 							int iReturnValue=0;					
 							int iRowNumber = this.dgJob.CurrentCell.RowNumber;
 							iJobID  =Convert.ToInt32(this.dgJob[iRowNumber,0]);
-							// The code sends status 3 to ChangeJobStatus when rejecting a job.
-							int iStatus = 3;
+							int iStatus = (int)CommonComponents.Constants.JobStatus.Rejected;
 							Reason oReason = new Reason(iJobID);
 							oReason.ShowDialog();
 							// Reason writes its result to a static field. The status changes only
@@ -1187,9 +1186,9 @@ namespace OrderJobUI
 					// Setting this to 0 means no line item is selected. Job_Click and
 					// EditOrder_Click pass it to AddDesign unchanged.
 					iLineItemID =0;
-					// Passing 1 here is the literal the code uses for every GetLineItemsForOrder
-					// call. Order details come from the first row of OrderLineItems.
-					oOrderJobDS= oIxsanixData.GetLineItemsForOrder(sNode,1,Cryptography.Encrypt("SERVICE_KEY_PLACEHOLDER"));
+					// Order details, in the default culture, come from the first row of
+					// OrderLineItems.
+					oOrderJobDS= oIxsanixData.GetLineItemsForOrder(sNode,Constants.ConstDefaultCultureID,Cryptography.Encrypt("SERVICE_KEY_PLACEHOLDER"));
 					
 					this.GetOrderDetails(oOrderJobDS.OrderLineItems);
 					foreach(TreeNode node1 in tvOrder.Nodes)
@@ -1414,7 +1413,7 @@ namespace OrderJobUI
 				if(oLineItemJobsDS.Tables["JobsForLineItem"].Rows.Count >0)
 				{
 					iOrderID = Convert.ToInt32(oLineItemJobsDS.Tables["JobsForLineItem"].Rows[0]["OrderID"]);
-					OrderJobDS = oIxsanixData.GetLineItemsForOrder(iOrderID,1,Cryptography.Encrypt("SERVICE_KEY_PLACEHOLDER"));
+					OrderJobDS = oIxsanixData.GetLineItemsForOrder(iOrderID,Constants.ConstDefaultCultureID,Cryptography.Encrypt("SERVICE_KEY_PLACEHOLDER"));
 					dtable = OrderJobDS.OrderLineItems;
 				}
 				// When JobsForLineItem is empty, dtable is the empty table created above, and
@@ -1484,7 +1483,7 @@ namespace OrderJobUI
 				{
 					// Privileges come back as an array of strings holding numbers. An empty first
 					// entry means the user has none, and the form is not shown.
-					this.sPrivileges = oIxsanixData.GetActionPrivileges(iLoginID,2,Cryptography.Encrypt("SERVICE_KEY_PLACEHOLDER"));
+					this.sPrivileges = oIxsanixData.GetActionPrivileges(iLoginID,(int)CommonComponents.Constants.LeftMenu.QueueMgmt,Cryptography.Encrypt("SERVICE_KEY_PLACEHOLDER"));
 					iATSETPrivilege = Convert.ToInt32(CommonComponents.Constants.ActionPrivileges.ATSET) ;
 					iATJOBPrivilege = Convert.ToInt32(CommonComponents.Constants.ActionPrivileges.ATJOB) ;
 					if(this.sPrivileges[0].ToString ()=="")
@@ -1526,7 +1525,7 @@ namespace OrderJobUI
 				else if (iSource == 0)
 				{
 					iFlag = 1;
-					this.sPrivileges = oIxsanixData.GetActionPrivileges(iLoginID,2,Cryptography.Encrypt("SERVICE_KEY_PLACEHOLDER"));
+					this.sPrivileges = oIxsanixData.GetActionPrivileges(iLoginID,(int)CommonComponents.Constants.LeftMenu.QueueMgmt,Cryptography.Encrypt("SERVICE_KEY_PLACEHOLDER"));
 					int iATQerjRejectPrivilege = Convert.ToInt32(CommonComponents.Constants.ActionPrivileges.ATQERJ) ;
 					int iATQerjLoadJobPrivilege = Convert.ToInt32(CommonComponents.Constants.ActionPrivileges.ATQELD) ;
 					if(this.sPrivileges[0].ToString ()=="")
@@ -1638,7 +1637,7 @@ namespace OrderJobUI
 					if(oLineItemJobsDS.Tables["JobsForLineItem"].Rows.Count >0)
 					{
 						iOrderID = Convert.ToInt32(oLineItemJobsDS.Tables["JobsForLineItem"].Rows[0]["OrderID"]);
-						oOrderJobDS= oIxsanixData.GetLineItemsForOrder(iOrderID,1,Cryptography.Encrypt("SERVICE_KEY_PLACEHOLDER"));
+						oOrderJobDS= oIxsanixData.GetLineItemsForOrder(iOrderID,Constants.ConstDefaultCultureID,Cryptography.Encrypt("SERVICE_KEY_PLACEHOLDER"));
 						}
 					this.GetOrderDetails(oOrderJobDS.OrderLineItems);
 				}
