@@ -113,15 +113,15 @@ namespace Tests
 		public void SearchKeepsMatchingOrderAndItsLineItems()
 		{
 			NewOrder(sCode);
-			SearchJob.sSearch = null;
+			SearchJob.dsSearch = null;
 			Drive(() => new SearchJob().ShowDialog(), ("SearchJob", frm =>
 			{
 				Find(frm, "txtSearch").Text = sCode.ToLower();
 				((Button)Find(frm, "btnOk")).PerformClick();
 			}));
-			DataTable dtOrders = SearchJob.sSearch.Tables["Orders"];
+			DataTable dtOrders = SearchJob.dsSearch.Tables["Orders"];
 			Assert.Equal(sCode, ((DataRow)Assert.Single(dtOrders.Rows))["OrderCode"]);
-			Assert.Equal(dtOrders.Rows[0]["OrderID"], ((DataRow)Assert.Single(SearchJob.sSearch.Tables["OrderLineItem"].Rows))["OrderID"]);
+			Assert.Equal(dtOrders.Rows[0]["OrderID"], ((DataRow)Assert.Single(SearchJob.dsSearch.Tables["OrderLineItem"].Rows))["OrderID"]);
 		}
 
 		[Fact]

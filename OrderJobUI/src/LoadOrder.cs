@@ -64,7 +64,7 @@ namespace OrderJobUI
 		public System.Windows.Forms.Label lblColor;
 		public System.Windows.Forms.TreeView tvOrder;
 		public System.Windows.Forms.Label lblGarment;
-		public int sNode;
+		public int iNodeID;
 		/// <summary>
 		/// This is a static field, so every LoadOrder instance and other forms can set it.
 		/// LoadOrder_Activated reloads only while it is true, then sets it back to false.
@@ -787,11 +787,11 @@ namespace OrderJobUI
 				Title.NullText = "Orders";
 				Title.Width = 70;
 				TableStyle.GridColumnStyles.Add(Title);
-				DataGridTextBoxColumn Price = new DataGridTextBoxColumn();
-				Price.MappingName = oOrdersDS.Tables["Orders"].Columns["OrderID"].ColumnName;
-				Price.HeaderText = Common.GetMessageValue(htMessages,"msgdgOrderID");
-				Price.Width=70;
-				TableStyle.GridColumnStyles.Add(Price);
+				DataGridTextBoxColumn OrderID = new DataGridTextBoxColumn();
+				OrderID.MappingName = oOrdersDS.Tables["Orders"].Columns["OrderID"].ColumnName;
+				OrderID.HeaderText = Common.GetMessageValue(htMessages,"msgdgOrderID");
+				OrderID.Width=70;
+				TableStyle.GridColumnStyles.Add(OrderID);
 				DataGridTextBoxColumn BarCode = new DataGridTextBoxColumn();
 				BarCode.MappingName = oOrdersDS.Tables["Orders"].Columns["BarCode"].ColumnName;
 				BarCode.HeaderText = Common.GetMessageValue(htMessages,"msgdgBarcode");
@@ -1049,7 +1049,7 @@ namespace OrderJobUI
 					// search is cleared first so that old results do not mark the reloaded tree.
 					if(SearchJob.bFormClosed == true &&SearchJob.bOkButtonClicked==true)
 					{
-						SearchJob.sSearch  = null;  // this is static variable of the SearchJob class set this to null
+						SearchJob.dsSearch  = null;  // this is static variable of the SearchJob class set this to null
 						bRefresh =true;// to refresh the top Node of the tree. 
 						SearchJob.bOkButtonClicked  = false;
 						SearchJob.bFormClosed = false;
@@ -1075,14 +1075,14 @@ namespace OrderJobUI
 								this.tvOrder.TopNode.ImageIndex=0; 
 							}
 						}
-						SearchJob.sSearch  = null;  // this is static variable of the SearchJob class set this to null
-						SearchDS = SearchJob.sSearch;
+						SearchJob.dsSearch  = null;  // this is static variable of the SearchJob class set this to null
+						SearchDS = SearchJob.dsSearch;
 						SearchJob.bTextBoxBlank = false;
 						
 					}
 					else
 					{
-						SearchDS = SearchJob.sSearch;
+						SearchDS = SearchJob.dsSearch;
 					}
 					if(SearchJob.bDateSearch==false)
 					{
@@ -1092,22 +1092,22 @@ namespace OrderJobUI
 						{				
 							foreach(DataRow dr in SearchDS.Tables["Orders"].Rows  )
 							{
-								int i = Convert.ToInt32(dr["OrderID"].ToString()) ;
-								foreach(TreeNode tnbackNode in this.tvOrder.Nodes)
+								int iSearchOrderID = Convert.ToInt32(dr["OrderID"].ToString()) ;
+								foreach(TreeNode tnOrderNode in this.tvOrder.Nodes)
 								{
-									int iback = Convert.ToInt32(tnbackNode.Tag);
-									if(this.tvOrder.TopNode.IsSelected==true&& this.tvOrder.TopNode == tnbackNode && i !=iback )
+									int iNodeOrderID = Convert.ToInt32(tnOrderNode.Tag);
+									if(this.tvOrder.TopNode.IsSelected==true&& this.tvOrder.TopNode == tnOrderNode && iSearchOrderID !=iNodeOrderID )
 									{
-										tnbackNode.SelectedImageIndex= 0;
+										tnOrderNode.SelectedImageIndex= 0;
 									}	
-									if( this.tvOrder.TopNode == tnbackNode&& iback == i)
+									if( this.tvOrder.TopNode == tnOrderNode&& iNodeOrderID == iSearchOrderID)
 									{	
-										tnbackNode.ImageIndex = 2;
+										tnOrderNode.ImageIndex = 2;
 										break;
 									}
-									else if( this.tvOrder.TopNode != tnbackNode&& iback == i)
+									else if( this.tvOrder.TopNode != tnOrderNode&& iNodeOrderID == iSearchOrderID)
 									{	
-											tnbackNode.ImageIndex = 2;
+											tnOrderNode.ImageIndex = 2;
 											break;
 									}
 								}
@@ -1126,22 +1126,22 @@ namespace OrderJobUI
 						{				
 							foreach(DataRow dr in SearchDS.Tables["Orders"].Rows  )
 							{
-								int i = Convert.ToInt32(dr["OrderID"].ToString()) ;
-								foreach(TreeNode tnbackNode in this.tvOrder.Nodes)
+								int iSearchOrderID = Convert.ToInt32(dr["OrderID"].ToString()) ;
+								foreach(TreeNode tnOrderNode in this.tvOrder.Nodes)
 								{
-									int iback = Convert.ToInt32(tnbackNode.Tag);
-									if(this.tvOrder.TopNode.IsSelected==true&& this.tvOrder.TopNode == tnbackNode && i !=iback )
+									int iNodeOrderID = Convert.ToInt32(tnOrderNode.Tag);
+									if(this.tvOrder.TopNode.IsSelected==true&& this.tvOrder.TopNode == tnOrderNode && iSearchOrderID !=iNodeOrderID )
 									{
-										tnbackNode.SelectedImageIndex= 0;
+										tnOrderNode.SelectedImageIndex= 0;
 									}	
-									if(this.tvOrder.TopNode == tnbackNode&& iback == i)
+									if(this.tvOrder.TopNode == tnOrderNode&& iNodeOrderID == iSearchOrderID)
 									{	
-										tnbackNode.ImageIndex = 2;
+										tnOrderNode.ImageIndex = 2;
 										break;
 									}
-									else if( this.tvOrder.TopNode != tnbackNode&& iback == i)
+									else if( this.tvOrder.TopNode != tnOrderNode&& iNodeOrderID == iSearchOrderID)
 									{	
-										tnbackNode.ImageIndex = 2;
+										tnOrderNode.ImageIndex = 2;
 										break;
 									}
 								}
@@ -1167,7 +1167,7 @@ namespace OrderJobUI
 			MyTreeNode=this.tvOrder.SelectedNode;
 			// Every node Tag must be an int for this cast. Both levels are set that way in
 			// FillTreeViewForOrder.
-			sNode = (int)MyTreeNode.Tag;			
+			iNodeID = (int)MyTreeNode.Tag;			
 			DataTable dtOrdersDetails = new DataTable();
 			AlvoNo.OrderJobDS oOrderJobDS= new AlvoNo.OrderJobDS();
 			try
@@ -1182,25 +1182,25 @@ namespace OrderJobUI
 					this.grpjob.Visible =false;
 					oOrders = new QueueMgmt.Queuemanagement();
 					
-					this.iOrderID = sNode;
+					this.iOrderID = iNodeID;
 					// Setting this to 0 means no line item is selected. Job_Click and
 					// EditOrder_Click pass it to AddDesign unchanged.
 					iLineItemID =0;
 					// Order details, in the default culture, come from the first row of
 					// OrderLineItems.
-					oOrderJobDS= oIxsanixData.GetLineItemsForOrder(sNode,Constants.ConstDefaultCultureID,Cryptography.Encrypt("SERVICE_KEY_PLACEHOLDER"));
+					oOrderJobDS= oIxsanixData.GetLineItemsForOrder(iNodeID,Constants.ConstDefaultCultureID,Cryptography.Encrypt("SERVICE_KEY_PLACEHOLDER"));
 					
 					this.GetOrderDetails(oOrderJobDS.OrderLineItems);
-					foreach(TreeNode node1 in tvOrder.Nodes)
+					foreach(TreeNode tnOrderNode in tvOrder.Nodes)
 					{
-						if(sNode.ToString() != node1.Tag.ToString() )
+						if(iNodeID.ToString() != tnOrderNode.Tag.ToString() )
 						{
-							if(node1.ImageIndex != 0)
-								node1.ImageIndex= 0;
+							if(tnOrderNode.ImageIndex != 0)
+								tnOrderNode.ImageIndex= 0;
 						}
-						if(sNode.ToString() == node1.Tag.ToString() )
+						if(iNodeID.ToString() == tnOrderNode.Tag.ToString() )
 						{
-							node1.SelectedImageIndex= 1;
+							tnOrderNode.SelectedImageIndex= 1;
 						}
 						
 					}
@@ -1214,15 +1214,15 @@ namespace OrderJobUI
 				else
 				{
 					MyTreeNode=this.tvOrder.SelectedNode;
-					sNode = (int)MyTreeNode.Tag;
+					iNodeID = (int)MyTreeNode.Tag;
 					
 					Job.Enabled=true;
 					EditOrder.Enabled=true;
-					this.iLineItemID =sNode;
+					this.iLineItemID =iNodeID;
 					this.grpGarmentsDetails.Visible=true;
 					this.grpjob.Visible =true;
 					
-					oLineItemJobsDS = oIxsanixData.GetJobsForLineItem(sNode,iCultureID,Cryptography.Encrypt("SERVICE_KEY_PLACEHOLDER"));
+					oLineItemJobsDS = oIxsanixData.GetJobsForLineItem(iNodeID,iCultureID,Cryptography.Encrypt("SERVICE_KEY_PLACEHOLDER"));
 					GetOrderItsLineItemsAndJobs(oLineItemJobsDS);	
 					if(this.tn != null )
 					{
@@ -1352,18 +1352,18 @@ namespace OrderJobUI
 				DataGridTableStyle TableStyle = new DataGridTableStyle();				
 				TableStyle.MappingName = oLineItemJobsDS.Tables["Job"].TableName;
 
-				DataGridTextBoxColumn Title = new DataGridTextBoxColumn();
-				Title.MappingName = oLineItemJobsDS.Tables["Job"].Columns["JobID"].ColumnName;
-				Title.HeaderText = Common.GetMessageValue(htMessages,"msgJob");
-				Title.NullText = "Orders";
-				Title.Width = 70;
-				TableStyle.GridColumnStyles.Add(Title);
-				DataGridTextBoxColumn Price = new DataGridTextBoxColumn();
-				Price.MappingName = oLineItemJobsDS.Tables["Job"].Columns["Origin"].ColumnName;
-				Price.HeaderText = Common.GetMessageValue(htMessages,"msgOrigin");
-				Price.NullText = "";
-				Price.Width=70;
-				TableStyle.GridColumnStyles.Add(Price);
+				DataGridTextBoxColumn JobID = new DataGridTextBoxColumn();
+				JobID.MappingName = oLineItemJobsDS.Tables["Job"].Columns["JobID"].ColumnName;
+				JobID.HeaderText = Common.GetMessageValue(htMessages,"msgJob");
+				JobID.NullText = "Orders";
+				JobID.Width = 70;
+				TableStyle.GridColumnStyles.Add(JobID);
+				DataGridTextBoxColumn Origin = new DataGridTextBoxColumn();
+				Origin.MappingName = oLineItemJobsDS.Tables["Job"].Columns["Origin"].ColumnName;
+				Origin.HeaderText = Common.GetMessageValue(htMessages,"msgOrigin");
+				Origin.NullText = "";
+				Origin.Width=70;
+				TableStyle.GridColumnStyles.Add(Origin);
 				DataGridTextBoxColumn dtImportDate = new DataGridTextBoxColumn();
 				dtImportDate.MappingName = oLineItemJobsDS.Tables["Job"].Columns["ImportDate"].ColumnName;
 				dtImportDate.HeaderText = Common.GetMessageValue(htMessages,"msgImportDate");
@@ -1475,8 +1475,8 @@ namespace OrderJobUI
 				oIxsanixData.Url = Common.GetIxsanixWSURL();
 				string Culture ="";
 				sCultureName = Thread.CurrentThread.CurrentCulture.Name;
-				int sCultureID = 0;
-				Common.GetCultureIDByCultureName(sCultureName,out sCultureID,out Culture,false);
+				int iCurrentCultureID = 0;
+				Common.GetCultureIDByCultureName(sCultureName,out iCurrentCultureID,out Culture,false);
 				htMessages = Common.GetMessagesHashTableForDeskTop("strings", Application.StartupPath, Culture);
 				int iATSETPrivilege,iATJOBPrivilege;
 				if (iSource == 1)
@@ -1691,11 +1691,11 @@ namespace OrderJobUI
 				try
 				{
 
-					DataSet dsUserCompanies = new DataSet();
+					DataSet dsLineItemJobs = new DataSet();
 					// This reloads the jobs for the last selected node ID. Job details are
 					// refreshed before the tree is rebuilt.
-					dsUserCompanies = oIxsanixData.GetJobsForLineItem(sNode,iCultureID,Cryptography.Encrypt("SERVICE_KEY_PLACEHOLDER"));
-					GetOrderItsLineItemsAndJobs(dsUserCompanies);	
+					dsLineItemJobs = oIxsanixData.GetJobsForLineItem(iNodeID,iCultureID,Cryptography.Encrypt("SERVICE_KEY_PLACEHOLDER"));
+					GetOrderItsLineItemsAndJobs(dsLineItemJobs);	
 					oOrderDS = oIxsanixData.GetOrdersByOrderID(0,iCultureID,Cryptography.Encrypt("SERVICE_KEY_PLACEHOLDER"));
 					// The tree must be cleared before it is filled, because FillTreeViewForOrder
 					// adds line items to nodes by their position.

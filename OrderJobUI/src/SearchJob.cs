@@ -10,7 +10,7 @@ namespace OrderJobUI
 	/// <summary>
 	/// Search dialog of the Order Details form: finds the orders whose code or customer name holds
 	/// the text, or that were created between two dates. LoadOrder reads the result from the
-	/// static fields: sSearch holds the matching "Orders" and their "OrderLineItem" rows.
+	/// static fields: dsSearch holds the matching "Orders" and their "OrderLineItem" rows.
 	/// </summary>
 	public class SearchJob : BaseForm
 	{
@@ -18,7 +18,7 @@ namespace OrderJobUI
 		public static bool bOkButtonClicked;
 		public static bool bTextBoxBlank;
 		public static bool bDateSearch;
-		public static DataSet sSearch;
+		public static DataSet dsSearch;
 
 		private System.Windows.Forms.GroupBox grpSearch;
 		private System.Windows.Forms.RadioButton rdoText;
@@ -184,7 +184,7 @@ namespace OrderJobUI
 					if (dsOrders.Tables["Orders"].Select("OrderID = " + Convert.ToInt32(dr["OrderID"])).Length == 0)
 						dsOrders.Tables["OrderLineItem"].Rows.Remove(dr);
 				}
-				sSearch = dsOrders;
+				dsSearch = dsOrders;
 			}
 			catch (Exception ex)
 			{
