@@ -93,7 +93,7 @@ namespace OrderJobUI
 		public System.Windows.Forms.PictureBox picBoxDesign;
 		System.Data.DataTable dtOrderStatus= new DataTable();
 		int iJobID,iExpectedQuantity,iOrderID,iLineItem,iStatus,iGarmentView;
-		string sDesignColor,sUpdateDesignNameFielFlag,sUpdateGarmentImageFielFlag="",tabFlag,sDesignFileName,sCultureName;
+		string sDesignColor,sUpdateDesignNameFileFlag,sUpdateGarmentImageFileFlag="",tabFlag,sDesignFileName,sCultureName;
 		private System.Windows.Forms.Label lblJobID;
 		public System.Windows.Forms.PictureBox picGarmentImage;
 		int	iCultureID=0;
@@ -1146,13 +1146,13 @@ namespace OrderJobUI
 			try
 			{
 				//Fill combo for Job Status
-				AlvoNo.OrderJobDS oJobStatusDS = oIxsanixData.GetAllJobStatus(iCultureID,CommonComponents.Cryptography.Encrypt("SERVICE_KEY_PLACEHOLDER"));
-				dtJobStatus =oJobStatusDS.JobStatus;
+				AlvoNo.OrderJobDS oLookupDS = oIxsanixData.GetAllJobStatus(iCultureID,CommonComponents.Cryptography.Encrypt("SERVICE_KEY_PLACEHOLDER"));
+				dtJobStatus =oLookupDS.JobStatus;
 				cmbStatus.DataSource=dtJobStatus;				
 				cmbStatus.DisplayMember="JobStatus";
 				cmbStatus.ValueMember="JobStatusID";
-				oJobStatusDS=oIxsanixData.GetGarmentTypes(CommonComponents.Cryptography.Encrypt("SERVICE_KEY_PLACEHOLDER"));
-				dtGarmentType=oJobStatusDS.GarmentTypes; 
+				oLookupDS=oIxsanixData.GetGarmentTypes(CommonComponents.Cryptography.Encrypt("SERVICE_KEY_PLACEHOLDER"));
+				dtGarmentType=oLookupDS.GarmentTypes; 
 				cmbGarmentType.DisplayMember="Name"; 
 				cmbGarmentType.ValueMember="GarmentTypeID"; 
 				cmbGarmentType.DataSource = dtGarmentType;		
@@ -1165,8 +1165,8 @@ namespace OrderJobUI
 					tbOrderJob.SelectedTab =tbOrderInfo;
 					picGarmentImage.Visible =true;
 					//Fill combo of priority
-					oJobStatusDS=oIxsanixData.GetPriority(iCultureID,CommonComponents.Cryptography.Encrypt("SERVICE_KEY_PLACEHOLDER"));
-					dtPriority=oJobStatusDS.Priority;
+					oLookupDS=oIxsanixData.GetPriority(iCultureID,CommonComponents.Cryptography.Encrypt("SERVICE_KEY_PLACEHOLDER"));
+					dtPriority=oLookupDS.Priority;
 					cmbPriority.DataSource=dtPriority;				
 					cmbPriority.DisplayMember="Name";
 					cmbPriority.ValueMember="PriorityID";
@@ -1191,8 +1191,8 @@ namespace OrderJobUI
 					dgSizeQuantity.TableStyles.Clear();
 
 					// Create new DataGridTableStyle to access the specific columsn
-					DataGridTableStyle oGridColumn = new DataGridTableStyle();
-					oGridColumn.MappingName = dtSizeQty.TableName;
+					DataGridTableStyle oTableStyle = new DataGridTableStyle();
+					oTableStyle.MappingName = dtSizeQty.TableName;
         
 					// Size Name field
 					DataGridTextBoxColumn dgtbSizeName = new DataGridTextBoxColumn();
@@ -1201,14 +1201,14 @@ namespace OrderJobUI
 					dgtbSizeName.NullText = "";
 					dgtbSizeName.Width = 80;
 					// Add the DataGridTextBoxColumn 
-					oGridColumn.GridColumnStyles.Add(dgtbSizeName);
+					oTableStyle.GridColumnStyles.Add(dgtbSizeName);
 
 					NumericUpDowns dgtbQuan;
 					// The quantity column accepts 0 to 9999 in steps of 1.
 					dgtbQuan =new NumericUpDowns("Quantity", 60, CommonComponents.Common.GetMessageValue(htMessages,"msgQuan"),0, 9999, 0, 1,System.Windows.Forms.LeftRightAlignment.Right);
-					oGridColumn.GridColumnStyles.Add(dgtbQuan);
+					oTableStyle.GridColumnStyles.Add(dgtbQuan);
 
-					dgSizeQuantity.TableStyles.Add(oGridColumn);
+					dgSizeQuantity.TableStyles.Add(oTableStyle);
 
 					// Finally assign the DataSet object to the DataGrid
 					dgSizeQuantity.DataSource = dtSizeQty;
@@ -1422,7 +1422,7 @@ namespace OrderJobUI
                         ApplyScaling();
                         if(sParentValue=="EditOrder" || sParentValue=="New Job")
                         {
-                            sUpdateGarmentImageFielFlag = "UpdateGarment";
+                            sUpdateGarmentImageFileFlag = "UpdateGarment";
                         }
 					}
 					else
@@ -1508,7 +1508,7 @@ namespace OrderJobUI
                         sDesignFileName = sTempPath+"\\"+Path.GetFileNameWithoutExtension(FileName)+".png";
 					    if(sParentValue=="EditOrder" || sParentValue=="New Job")
 					    {
-					    	sUpdateDesignNameFielFlag="UpdateDesignFile";
+					    	sUpdateDesignNameFileFlag="UpdateDesignFile";
 					    }
 					}
 					else
@@ -1636,21 +1636,21 @@ namespace OrderJobUI
 					QueueMgmt.Queuemanagement oQSVR=new QueueMgmt.Queuemanagement();
 					// The return value is -1 on failure, -2 for a duplicate order code, and 0 on
 					// success. Only success moves on to the line item tab.
-					int isSuccess=oIxsanixData.UpdateOrder(oOrderRow.OrderID,"BarCode",oOrderRow.StatusID,oOrderRow.ExpectedDueDate,oOrderRow.PriorityID,oOrderRow.OrderCode,
+					int iResult=oIxsanixData.UpdateOrder(oOrderRow.OrderID,"BarCode",oOrderRow.StatusID,oOrderRow.ExpectedDueDate,oOrderRow.PriorityID,oOrderRow.OrderCode,
 						oOrderRow.FirstName,oOrderRow.LastName,oOrderRow.Address,oOrderRow.Address1,oOrderRow.City
 						,oOrderRow.State,oOrderRow.ZipCode,oOrderRow.Phone,oOrderRow.Fax,oOrderRow.Email,oOrderRow.ModifiedBy,CommonComponents.Cryptography.Encrypt("SERVICE_KEY_PLACEHOLDER"));
 					
-					if(isSuccess==-1)
+					if(iResult==-1)
 					{
 						System.Windows.Forms.MessageBox.Show(CommonComponents.Common.GetMessageValue(htMessages,"msgOrderUpdate"));						
 						return ;
 					}
-					else if(isSuccess==-2)
+					else if(iResult==-2)
 					{
 						System.Windows.Forms.MessageBox.Show(CommonComponents.Common.GetMessageValue(htMessages,"msgDuplicateOrderCode"));
 						return;
 					}
-					else if(isSuccess==0)
+					else if(iResult==0)
 					{
 						System.Windows.Forms.MessageBox.Show(CommonComponents.Common.GetMessageValue(htMessages,"msgOrderSaved"));
 						tbOrderJob.SelectedTab =tbLineItemJob;
@@ -1777,8 +1777,8 @@ namespace OrderJobUI
 							picGarmentImage.Image.Dispose();
 						picGarmentImage.Image=null;
 
-						System.Windows.Forms.DataGridTableStyle oGridColumn = new System.Windows.Forms.DataGridTableStyle();
-						oGridColumn.MappingName = dtOrderQtyDataTable.TableName;
+						System.Windows.Forms.DataGridTableStyle oTableStyle = new System.Windows.Forms.DataGridTableStyle();
+						oTableStyle.MappingName = dtOrderQtyDataTable.TableName;
 						// Size Name field
 						DataGridTextBoxColumn dgtbSizeName = new System.Windows.Forms.DataGridTextBoxColumn();
 						dgtbSizeName.MappingName = "SizeName";
@@ -1786,14 +1786,14 @@ namespace OrderJobUI
 						dgtbSizeName.NullText = "";
 						dgtbSizeName.Width = 70;
 						// Add the DataGridTextBoxColumn 
-						oGridColumn.GridColumnStyles.Add(dgtbSizeName);
+						oTableStyle.GridColumnStyles.Add(dgtbSizeName);
 
 						NumericUpDowns dgtbQuan;
 						dgtbQuan =new NumericUpDowns("Quantity", 60, CommonComponents.Common.GetMessageValue(htMessages,"msgQuan"),0, 9999, 0, 1,System.Windows.Forms.LeftRightAlignment.Right);
-						oGridColumn.GridColumnStyles.Add(dgtbQuan);
+						oTableStyle.GridColumnStyles.Add(dgtbQuan);
 
 						// Add the DataGridTableStyle instance to the DataGridTableStyles collection of the DataGrid
-						dgSizeQuantity.TableStyles.Add(oGridColumn);
+						dgSizeQuantity.TableStyles.Add(oTableStyle);
 						// Finally assign the DataSet object to the DataGrid
 						dgSizeQuantity.DataSource = dtOrderQtyDataTable;
 
@@ -1885,16 +1885,16 @@ namespace OrderJobUI
 					}
 					else // Update Line Items for
 					{
-						AlvoNo.OrderJobDS.OrderLineItemRow oOrderRow = dtLineItem[0];
-						oOrderRow.BeginEdit();
-						oOrderRow.GarmentName=txtGarmentName.Text;
-						oOrderRow.Color=txtColorName.Text;
-						oOrderRow.Instrcution=txtInstruction.Text;
-						oOrderRow.GarmentCode=txtGrmntCode.Text;
-						oOrderRow.EndEdit();
+						AlvoNo.OrderJobDS.OrderLineItemRow oLineItemRow = dtLineItem[0];
+						oLineItemRow.BeginEdit();
+						oLineItemRow.GarmentName=txtGarmentName.Text;
+						oLineItemRow.Color=txtColorName.Text;
+						oLineItemRow.Instrcution=txtInstruction.Text;
+						oLineItemRow.GarmentCode=txtGrmntCode.Text;
+						oLineItemRow.EndEdit();
 
-						int affectedRows = oIxsanixData.UpdateLineItem(oOrderRow.OrderLineItemID,oOrderRow.GarmentName,oOrderRow.Color,
-							oOrderRow.GarmentCode,oOrderRow.Instrcution,CommonComponents.Cryptography.Encrypt("SERVICE_KEY_PLACEHOLDER"));
+						int affectedRows = oIxsanixData.UpdateLineItem(oLineItemRow.OrderLineItemID,oLineItemRow.GarmentName,oLineItemRow.Color,
+							oLineItemRow.GarmentCode,oLineItemRow.Instrcution,CommonComponents.Cryptography.Encrypt("SERVICE_KEY_PLACEHOLDER"));
 
 						if (affectedRows == -1)
 						{
@@ -1984,9 +1984,9 @@ namespace OrderJobUI
 									string l_sBarCode="";
 									string l_sOrderHelpDocument="";
 									int l_iJobStatusID=0;
-									int l_iPlatID= 0;
+									int l_iGarmentTypeViewMappingID= 0;
 									if(!oOrderJobRow.IsBarCodeNull()) l_sBarCode = oOrderJobRow.BarCode;
-									if(!oOrderJobRow.IsGarmentTypeViewMappingIDNull()) l_iPlatID  = oOrderJobRow.GarmentTypeViewMappingID;
+									if(!oOrderJobRow.IsGarmentTypeViewMappingIDNull()) l_iGarmentTypeViewMappingID  = oOrderJobRow.GarmentTypeViewMappingID;
 									if(!oOrderJobRow.IsExpectedQuantityNull()) iExpectedQuantity = oOrderJobRow.ExpectedQuantity;
 									if(!oOrderJobRow.IsOrderHelpDocumentNull()) l_sOrderHelpDocument = oOrderJobRow.OrderHelpDocument;
 									if(!oOrderJobRow.IsJobStatusIDNull()) l_iJobStatusID = oOrderJobRow.JobStatusID;
@@ -1995,7 +1995,7 @@ namespace OrderJobUI
 									else
 										oOrderJobRow.DesignColors="";
 
-									oIxsanixData.UpdateJob(oOrderJobRow.JobID,l_iPlatID,l_sBarCode,iExpectedQuantity,l_sOrderHelpDocument,oOrderJobRow.LocationName,l_iJobStatusID,
+									oIxsanixData.UpdateJob(oOrderJobRow.JobID,l_iGarmentTypeViewMappingID,l_sBarCode,iExpectedQuantity,l_sOrderHelpDocument,oOrderJobRow.LocationName,l_iJobStatusID,
 										Convert.ToInt32(oOrderJobRow.DesignHeight),Convert.ToInt32(oOrderJobRow.DesignWidth),oOrderJobRow.DesignColors,
 										oOrderJobRow.StitchCount,oOrderJobRow.ModifiedBy,CommonComponents.Cryptography.Encrypt("SERVICE_KEY_PLACEHOLDER"));
 								}
@@ -2057,8 +2057,8 @@ namespace OrderJobUI
 				dtJobs.Rows.Clear();
 				dtSizeQty.Rows.Clear();
 				dgSizeQuantity.TableStyles.Clear();
-				System.Windows.Forms.DataGridTableStyle oGridColumn = new System.Windows.Forms.DataGridTableStyle();
-				oGridColumn.MappingName = dtSizeQty.TableName;
+				System.Windows.Forms.DataGridTableStyle oTableStyle = new System.Windows.Forms.DataGridTableStyle();
+				oTableStyle.MappingName = dtSizeQty.TableName;
 				// Size Name field
 				DataGridTextBoxColumn dgtbSizeName = new System.Windows.Forms.DataGridTextBoxColumn();
 				dgtbSizeName.MappingName = "SizeName";
@@ -2066,14 +2066,14 @@ namespace OrderJobUI
 				dgtbSizeName.NullText = "";
 				dgtbSizeName.Width = 60;
 				// Add the DataGridTextBoxColumn 
-				oGridColumn.GridColumnStyles.Add(dgtbSizeName);
+				oTableStyle.GridColumnStyles.Add(dgtbSizeName);
 
 				NumericUpDowns dgtbQuan;
 				dgtbQuan =new NumericUpDowns("Quantity", 60, CommonComponents.Common.GetMessageValue(htMessages,"msgQuan"),0, 9999, 0, 1,System.Windows.Forms.LeftRightAlignment.Right);
-				oGridColumn.GridColumnStyles.Add(dgtbQuan);
+				oTableStyle.GridColumnStyles.Add(dgtbQuan);
 
 				// Add the DataGridTableStyle instance to the DataGridTableStyles collection of the DataGrid
-				dgSizeQuantity.TableStyles.Add(oGridColumn);
+				dgSizeQuantity.TableStyles.Add(oTableStyle);
 				// Finally assign the DataSet object to the DataGrid
 				dgSizeQuantity.DataSource = dtSizeQty;
 			}
@@ -2107,26 +2107,26 @@ namespace OrderJobUI
 				dtSizeQty=oOrder.OrderLintItemSizeQty;
 				if(dtLineItem !=null && dtLineItem.Count >0)
 				{
-					AlvoNo.OrderJobDS.OrderLineItemRow oOrderRow = dtLineItem[0];
+					AlvoNo.OrderJobDS.OrderLineItemRow oLineItemRow = dtLineItem[0];
 					txtGarmentName.Text="";
 					txtColorName.Text="";
 					txtGrmntCode.Text="";
 					txtInstruction.Text="";
-					if(!oOrderRow.IsGarmentNameNull())
+					if(!oLineItemRow.IsGarmentNameNull())
 					{
-						txtGarmentName.Text=oOrderRow.GarmentName;
+						txtGarmentName.Text=oLineItemRow.GarmentName;
 					}
-					if(!oOrderRow.IsColorNull())
+					if(!oLineItemRow.IsColorNull())
 					{
-						txtColorName.Text=oOrderRow.Color;
+						txtColorName.Text=oLineItemRow.Color;
 					}
-					if(!oOrderRow.IsGarmentCodeNull())
+					if(!oLineItemRow.IsGarmentCodeNull())
 					{
-						txtGrmntCode.Text=oOrderRow.GarmentCode;
+						txtGrmntCode.Text=oLineItemRow.GarmentCode;
 					}
-					if(!oOrderRow.IsInstrcutionNull())
+					if(!oLineItemRow.IsInstrcutionNull())
 					{
-						txtInstruction.Text=oOrderRow.Instrcution;
+						txtInstruction.Text=oLineItemRow.Instrcution;
 					}
 				}
 				else
@@ -2141,8 +2141,8 @@ namespace OrderJobUI
 				dgSizeQuantity.TableStyles.Clear();
 
 				// Create new DataGridTableStyle to access the specific columsn
-				DataGridTableStyle oGridColumn = new DataGridTableStyle();
-				oGridColumn.MappingName = dtSizeQty.TableName;
+				DataGridTableStyle oTableStyle = new DataGridTableStyle();
+				oTableStyle.MappingName = dtSizeQty.TableName;
         
 				// Size Name field
 				DataGridTextBoxColumn dgtbSizeName = new DataGridTextBoxColumn();
@@ -2151,14 +2151,14 @@ namespace OrderJobUI
 				dgtbSizeName.NullText = "";
 				dgtbSizeName.Width = 70;
 				// Add the DataGridTextBoxColumn 
-				oGridColumn.GridColumnStyles.Add(dgtbSizeName);
+				oTableStyle.GridColumnStyles.Add(dgtbSizeName);
 
 				NumericUpDowns dgtbQuan;
 				dgtbQuan =new NumericUpDowns("Quantity", 60, CommonComponents.Common.GetMessageValue(htMessages,"msgQuan"),0, 9999, 0, 1,System.Windows.Forms.LeftRightAlignment.Right);
-				oGridColumn.GridColumnStyles.Add(dgtbQuan);
+				oTableStyle.GridColumnStyles.Add(dgtbQuan);
 
 				// Add the DataGridTableStyle instance to the DataGridTableStyles collection of the DataGrid
-				dgSizeQuantity.TableStyles.Add(oGridColumn);
+				dgSizeQuantity.TableStyles.Add(oTableStyle);
 				// Finally assign the DataSet object to the DataGrid
 				dgSizeQuantity.DataSource = dtSizeQty;
 		
@@ -2291,8 +2291,8 @@ namespace OrderJobUI
 					
 					AlvoNo.OrderJobDS.JobsRow dr = ((AlvoNo.OrderJobDS.JobsRow)(jobRows[0]));
 					byte[] fileData = oIxsanixData.GetFile(dr.GarmentImageName,CommonComponents.Cryptography.Encrypt("SERVICE_KEY_PLACEHOLDER"),"Garment");
-					string sResult= Path.GetExtension(dr.GarmentImageName);
-					oCommonComponentsHelper.ByteToImage(l_iJobID,fileData,sResult);
+					string sExtension= Path.GetExtension(dr.GarmentImageName);
+					oCommonComponentsHelper.ByteToImage(l_iJobID,fileData,sExtension);
 					if(!dr.IsStitchCountNull())iStichCount = dr.StitchCount;
 					if(!dr.IsDesignHeightNull())iDsHeight = Convert.ToInt32(dr.DesignHeight);
 					if(!dr.IsDesignWidthNull())iDsWidth = Convert.ToInt32(dr.DesignWidth);
@@ -2326,8 +2326,8 @@ namespace OrderJobUI
 			oIxsanixData.Url=CommonComponents.Common.GetIxsanixWSURL();
 			try
 			{
-				AlvoNo.OrderJobDS oJobStatusDS = oIxsanixData.GetGarmentViewForGarmentType(iGarmentTypeID,CommonComponents.Cryptography.Encrypt("SERVICE_KEY_PLACEHOLDER"));
-				dtGarmentView=oJobStatusDS.GarmentViewForGarmentType;
+				AlvoNo.OrderJobDS oGarmentViewDS = oIxsanixData.GetGarmentViewForGarmentType(iGarmentTypeID,CommonComponents.Cryptography.Encrypt("SERVICE_KEY_PLACEHOLDER"));
+				dtGarmentView=oGarmentViewDS.GarmentViewForGarmentType;
 				if(dtGarmentView !=null && dtGarmentView.Rows.Count >0)
 				{
 					// Add "<Select>" Element to dtGarmentView table
@@ -2494,7 +2494,7 @@ namespace OrderJobUI
 		private bool ValidationForLineItem()
 		{
 			string str="" ;
-			double dt;	
+			double dQuantity;	
 
 			int iRowCount = dgSizeQuantity.VisibleRowCount;
 			bool isDesign=false;
@@ -2567,7 +2567,7 @@ namespace OrderJobUI
 					}
 					if(l_oQuantity.ToString() != "")
 					{
-                          if(!Double.TryParse(l_oQuantity.ToString(), NumberStyles.Integer, CultureInfo.CurrentCulture, out dt))
+                          if(!Double.TryParse(l_oQuantity.ToString(), NumberStyles.Integer, CultureInfo.CurrentCulture, out dQuantity))
                         {
 							str=str+CommonComponents.Common.GetMessageValue(htMessages,"msgNumericQuantity")+" '"+l_oSize.ToString()+"'\n";
 						}						
@@ -2596,8 +2596,8 @@ namespace OrderJobUI
 				dgSizeQuantity.TableStyles.Clear();
 
                 dtSizeQty.Rows.Clear();
-				System.Windows.Forms.DataGridTableStyle oGridColumn = new System.Windows.Forms.DataGridTableStyle();
-				oGridColumn.MappingName = dtSizeQty.TableName;
+				System.Windows.Forms.DataGridTableStyle oTableStyle = new System.Windows.Forms.DataGridTableStyle();
+				oTableStyle.MappingName = dtSizeQty.TableName;
         
 				// Size Name field
 				DataGridTextBoxColumn dgtbSizeName = new System.Windows.Forms.DataGridTextBoxColumn();
@@ -2606,14 +2606,14 @@ namespace OrderJobUI
 				dgtbSizeName.NullText = "";
 				dgtbSizeName.Width = 70;
 				// Add the DataGridTextBoxColumn 
-				oGridColumn.GridColumnStyles.Add(dgtbSizeName);
+				oTableStyle.GridColumnStyles.Add(dgtbSizeName);
 
 				NumericUpDowns dgtbQuan;
 				dgtbQuan =new NumericUpDowns("Quantity", 60, CommonComponents.Common.GetMessageValue(htMessages,"msgQuan"),0, 9999, 0, 1,System.Windows.Forms.LeftRightAlignment.Right);
-				oGridColumn.GridColumnStyles.Add(dgtbQuan);
+				oTableStyle.GridColumnStyles.Add(dgtbQuan);
 
 				// Add the DataGridTableStyle instance to the DataGridTableStyles collection of the DataGrid
-				dgSizeQuantity.TableStyles.Add(oGridColumn);
+				dgSizeQuantity.TableStyles.Add(oTableStyle);
 				// Finally assign the DataSet object to the DataGrid
 				dgSizeQuantity.DataSource = dtSizeQty;
 			}
@@ -2688,7 +2688,7 @@ namespace OrderJobUI
 			if(txtPhone.Text.Trim()!="")
 			{
 				// Phone and fax must be exactly 12 characters, matching the ddd-ddd-dddd pattern
-				// in IsNumeric and the fields' MaxLength of 12.
+				// in IsValidPhone and the fields' MaxLength of 12.
 				if(txtPhone.Text.Trim().Length< 12)
 				{
 					str += (CommonComponents.Common.GetMessageValue(htMessages,"msgLessThanPhn")+"\n");
@@ -2697,7 +2697,7 @@ namespace OrderJobUI
 
 			if(txtPhone.Text.Trim()!="")
 			{
-				if(!IsNumeric(txtPhone.Text.Trim()))
+				if(!IsValidPhone(txtPhone.Text.Trim()))
 				{
 					str += (CommonComponents.Common.GetMessageValue(htMessages,"msgPhnFormat")+"\n");
 				}
@@ -2713,7 +2713,7 @@ namespace OrderJobUI
 
 			if(txtFax.Text.Trim()!="")
 			{
-				if(!IsNumeric(txtFax.Text.Trim()))
+				if(!IsValidPhone(txtFax.Text.Trim()))
 				{
 					str += (CommonComponents.Common.GetMessageValue(htMessages,"msgFaxFormat")+"\n");
 				}
@@ -2739,9 +2739,9 @@ namespace OrderJobUI
 		{
 			return System.Text.RegularExpressions.Regex.IsMatch(sValue, @"^([\s-a-zA-Z0-9]+$)");
 		}
-		private bool IsNumeric(string sValue)
+		private bool IsValidPhone(string sValue)
 		{
-			// Accepts only the form 123-456-7890, despite the method name.
+			// Accepts only the form 123-456-7890.
 			return System.Text.RegularExpressions.Regex.IsMatch(sValue, @"^(\d{3}-\d{3}-\d{4}$)");
 		}
 		/// <summary>
@@ -2853,10 +2853,10 @@ namespace OrderJobUI
         {
             byte[] arrbytImageBinary;
 		    // FileShare.ReadWrite lets the file be read even if another handle still has it open.
-		    BinaryReader bReader = new System.IO.BinaryReader(System.IO.File.Open(sFilePath,System.IO.FileMode.Open,System.IO.FileAccess.Read,FileShare.ReadWrite));
-		    bReader.BaseStream.Position = 0;
-		    arrbytImageBinary = bReader.ReadBytes(Convert.ToInt32(bReader.BaseStream.Length));
-		    bReader.Close();
+		    BinaryReader objReader = new System.IO.BinaryReader(System.IO.File.Open(sFilePath,System.IO.FileMode.Open,System.IO.FileAccess.Read,FileShare.ReadWrite));
+		    objReader.BaseStream.Position = 0;
+		    arrbytImageBinary = objReader.ReadBytes(Convert.ToInt32(objReader.BaseStream.Length));
+		    objReader.Close();
 		    return arrbytImageBinary;
 	    }
 
@@ -2951,23 +2951,23 @@ namespace OrderJobUI
         /// </summary>
         private void ClearControlValue()
         {
-            foreach(Control l_oNews in this.Controls)
+            foreach(Control l_oControl in this.Controls)
             {
-                if(l_oNews is TabControl)
+                if(l_oControl is TabControl)
                 {
-                    foreach(Control l_oNews1 in l_oNews.Controls)
+                    foreach(Control l_oTabPage in l_oControl.Controls)
                     {
-                        if(l_oNews1 is TabPage)
+                        if(l_oTabPage is TabPage)
                         {
-                            foreach(Control l_oNews2 in l_oNews1.Controls)
+                            foreach(Control l_oGroupBox in l_oTabPage.Controls)
                             {
-                                if(l_oNews2 is GroupBox)
+                                if(l_oGroupBox is GroupBox)
                                 {
-                                    foreach(Control l_oNews3 in l_oNews2.Controls)
+                                    foreach(Control l_oTextBox in l_oGroupBox.Controls)
                                     {
-                                        if(l_oNews3 is TextBox)
+                                        if(l_oTextBox is TextBox)
                                         {
-                                            l_oNews3.Text="";
+                                            l_oTextBox.Text="";
                                         }
 
                                     }
@@ -3012,8 +3012,8 @@ namespace OrderJobUI
 		private void FillTreeViewForOrder(DataSet oOrdersDS)
 		{
 			//Data Relation to use Select method
-			DataRelation dr=new DataRelation("OrderLineItem",oOrdersDS.Tables["Orders"].Columns["OrderID"],oOrdersDS.Tables["OrderLineItem"].Columns["OrderID"]);
-			oOrdersDS.Relations.Add(dr);
+			DataRelation oDataRelation=new DataRelation("OrderLineItem",oOrdersDS.Tables["Orders"].Columns["OrderID"],oOrdersDS.Tables["OrderLineItem"].Columns["OrderID"]);
+			oOrdersDS.Relations.Add(oDataRelation);
 			int iOrderIndex =0;
 			try
 			{
@@ -3080,12 +3080,12 @@ namespace OrderJobUI
 					CommonComponents.Common oCommonComponentsHelper = new CommonComponents.Common();
 	
 					DataTable dt = oIxsanixData.GetGarmentViewMappingData(Convert.ToInt32(cmbGarmentView.SelectedValue),CommonComponents.Cryptography.Encrypt("SERVICE_KEY_PLACEHOLDER")).Tables[0];
-					string sResult= Path.GetExtension(dt.Rows[0].ItemArray[2].ToString()); 
+					string sExtension= Path.GetExtension(dt.Rows[0].ItemArray[2].ToString()); 
 
 					// The server path is <garment type ID>\<view ID><extension>. The extension
 					// comes from the third column of the mapping row.
 					byte[] fileData = oIxsanixData.GetFile(cmbGarmentType.SelectedValue+"\\" + cmbGarmentView.SelectedValue + Path.GetExtension(dt.Rows[0].ItemArray[2].ToString()),CommonComponents.Cryptography.Encrypt("SERVICE_KEY_PLACEHOLDER"),"GarmentView");
-					oCommonComponentsHelper.ByteToImage(Convert.ToInt32(cmbGarmentView.SelectedValue),fileData,sResult);
+					oCommonComponentsHelper.ByteToImage(Convert.ToInt32(cmbGarmentView.SelectedValue),fileData,sExtension);
 					txtGarmentImages.Text=cmbGarmentView.SelectedValue + Path.GetExtension(dt.Rows[0].ItemArray[2].ToString());
 					// Remembered as the garment source for merging. Example: view 7 with ".png"
 					// gives Temp\7.png.

@@ -558,13 +558,13 @@ namespace OrderJobUI
 		/// <returns></returns>
 		private byte[] GetBinaryData(string sFilePath)
 		{
-			System.IO.BinaryReader bw = 
+			System.IO.BinaryReader objReader = 
 				new System.IO.BinaryReader (System.IO.File.Open(sFilePath, 
 				System.IO.FileMode.Open, 
 				System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite)); 
-			bw.BaseStream.Position = 0;
-			byte[] fileBytes =bw.ReadBytes(Convert.ToInt32(bw.BaseStream.Length));
-			bw.Close();
+			objReader.BaseStream.Position = 0;
+			byte[] fileBytes =objReader.ReadBytes(Convert.ToInt32(objReader.BaseStream.Length));
+			objReader.Close();
 			return fileBytes; 
 		}
 
