@@ -1260,45 +1260,45 @@ namespace OrderJobUI
 			{
 				this.grpOrder.Visible=true;
 				lblCompany.Text=dtOrder.Rows[0]["FirstName"].ToString()+" "+dtOrder.Rows[0]["LastName"].ToString();
-				string strContinue="";
+				string strAddress="";
 				if(dtOrder.Rows[0]["Address"]!=System.DBNull.Value && dtOrder.Rows[0]["Address"].ToString()!="")
 				{
-					strContinue=dtOrder.Rows[0]["Address"].ToString();
+					strAddress=dtOrder.Rows[0]["Address"].ToString();
 
 				}
 				if(dtOrder.Rows[0]["Address1"]!=System.DBNull.Value && dtOrder.Rows[0]["Address1"].ToString()!="")
 				{
-					if(strContinue.Length == 0)
+					if(strAddress.Length == 0)
 					{
-						strContinue+=dtOrder.Rows[0]["Address1"].ToString();
+						strAddress+=dtOrder.Rows[0]["Address1"].ToString();
 					}
 					else
 					{
-						strContinue=strContinue+","+dtOrder.Rows[0]["Address1"].ToString();
+						strAddress=strAddress+","+dtOrder.Rows[0]["Address1"].ToString();
 					}
 
 				}
 				if(dtOrder.Rows[0]["City"]!=System.DBNull.Value && dtOrder.Rows[0]["City"].ToString()!="")
 				{
-					if(strContinue.Length == 0)
+					if(strAddress.Length == 0)
 					{
-						strContinue+=dtOrder.Rows[0]["City"].ToString();
+						strAddress+=dtOrder.Rows[0]["City"].ToString();
 					}
 					else
 					{
-						strContinue=strContinue+","+dtOrder.Rows[0]["City"].ToString();
+						strAddress=strAddress+","+dtOrder.Rows[0]["City"].ToString();
 					}
 
 				}
 				if(dtOrder.Rows[0]["State"]!=System.DBNull.Value && dtOrder.Rows[0]["State"].ToString()!="")
 				{
-					if(strContinue.Length == 0)
+					if(strAddress.Length == 0)
 					{
-						strContinue+=dtOrder.Rows[0]["State"].ToString();
+						strAddress+=dtOrder.Rows[0]["State"].ToString();
 					}
 					else
 					{
-						strContinue=strContinue+","+dtOrder.Rows[0]["State"].ToString();
+						strAddress=strAddress+","+dtOrder.Rows[0]["State"].ToString();
 					}
 
 				}
@@ -1306,10 +1306,10 @@ namespace OrderJobUI
 				// and ZipCode "LS1" give "Leeds LS1".
 				if(dtOrder.Rows[0]["ZipCode"]!=System.DBNull.Value && dtOrder.Rows[0]["ZipCode"].ToString()!="")
 				{
-					strContinue=strContinue+" "+dtOrder.Rows[0]["ZipCode"].ToString();
+					strAddress=strAddress+" "+dtOrder.Rows[0]["ZipCode"].ToString();
 
 				}
-				lblContact.Text=strContinue;
+				lblContact.Text=strAddress;
 				lblEmail.Text=dtOrder.Rows[0]["Email"].ToString();
 				lblPhone.Text = dtOrder.Rows[0]["Phone"].ToString();
 				lblPriority.Text = dtOrder.Rows[0]["Name"].ToString();
