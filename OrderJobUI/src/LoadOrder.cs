@@ -1188,7 +1188,7 @@ namespace OrderJobUI
 					iLineItemID =0;
 					// Order details, in the default culture, come from the first row of
 					// OrderLineItems.
-					oOrderJobDS= oIxsanixData.GetLineItemsForOrder(iNodeID,Constants.ConstDefaultCultureID,Cryptography.Encrypt("SERVICE_KEY_PLACEHOLDER"));
+					oOrderJobDS= oIxsanixData.GetLineItemsForOrder(iNodeID,CommonComponents.Constants.ConstDefaultCultureID,Cryptography.Encrypt("SERVICE_KEY_PLACEHOLDER"));
 					
 					this.GetOrderDetails(oOrderJobDS.OrderLineItems);
 					foreach(TreeNode tnOrderNode in tvOrder.Nodes)
@@ -1413,7 +1413,7 @@ namespace OrderJobUI
 				if(oLineItemJobsDS.Tables["JobsForLineItem"].Rows.Count >0)
 				{
 					iOrderID = Convert.ToInt32(oLineItemJobsDS.Tables["JobsForLineItem"].Rows[0]["OrderID"]);
-					OrderJobDS = oIxsanixData.GetLineItemsForOrder(iOrderID,Constants.ConstDefaultCultureID,Cryptography.Encrypt("SERVICE_KEY_PLACEHOLDER"));
+					OrderJobDS = oIxsanixData.GetLineItemsForOrder(iOrderID,CommonComponents.Constants.ConstDefaultCultureID,Cryptography.Encrypt("SERVICE_KEY_PLACEHOLDER"));
 					dtable = OrderJobDS.OrderLineItems;
 				}
 				// When JobsForLineItem is empty, dtable is the empty table created above, and
@@ -1637,7 +1637,7 @@ namespace OrderJobUI
 					if(oLineItemJobsDS.Tables["JobsForLineItem"].Rows.Count >0)
 					{
 						iOrderID = Convert.ToInt32(oLineItemJobsDS.Tables["JobsForLineItem"].Rows[0]["OrderID"]);
-						oOrderJobDS= oIxsanixData.GetLineItemsForOrder(iOrderID,Constants.ConstDefaultCultureID,Cryptography.Encrypt("SERVICE_KEY_PLACEHOLDER"));
+						oOrderJobDS= oIxsanixData.GetLineItemsForOrder(iOrderID,CommonComponents.Constants.ConstDefaultCultureID,Cryptography.Encrypt("SERVICE_KEY_PLACEHOLDER"));
 						}
 					this.GetOrderDetails(oOrderJobDS.OrderLineItems);
 				}
